@@ -1001,4 +1001,6 @@ namespace My_Daily_Planner_v6
 
     }
 
+    public enum Importance { Blank, HighHigh, High, MediumHigh, Medium, MediumLow, Low, LowLow }
+
 }

@@ -485,4 +485,18 @@ namespace My_Daily_Planner_v6
                                     errorMsgErrorLookupStr;
         }
     }
+
+    public enum msgButtons { YesNoCancel, YesNo, OK, OKCancel }
+
+    public enum msgIcon { Balloon, Exclamation, Information, Question, Error, Application }
+
+    // Major error codes of ErrorCodeDatabase (see the 004.x and 005.x details text)
+    public enum msgCategory { locFirstReadList = 4, locDataDirectory = 5 }
+
+    // Minor error codes, read within their msgCategory
+    public enum msgNumber
+    {
+        FirstReadList_1 = 1, FirstReadList_2 = 2,
+        Missing_Tasks = 1, Missing_Subjects = 2, Missing_Meetings = 3, Missing_2Files_Error = 4
+    }
 }
