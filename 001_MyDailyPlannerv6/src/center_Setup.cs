@@ -301,7 +301,7 @@ namespace My_Daily_Planner_v6
                 FirstReadListExists = false; //Returns the user to the origial Select Folder screen
             }
 
-            // These flags tell the host which screens to show, but no shown path passes e1 to
+            // These flags tell the host which screens to show; each path below hands e1 to
             // OnSetupCompleted.
             SetupCompletedEventArgs e1 = new SetupCompletedEventArgs();
 
@@ -314,8 +314,8 @@ namespace My_Daily_Planner_v6
                 e1.reactiveFormUIBool = true;
                 e1.updateMainUIBool = false;
 
-                // Returning here leaves the user on the folder selection screen with the settings
-                // unsaved.
+                // Returning here leaves the settings unsaved; the flags open the Data Files options.
+                OnSetupCompleted(e1);
                 return;
             }
 
@@ -395,6 +395,7 @@ namespace My_Daily_Planner_v6
                     e1.updateMainUIBool = true;
                 }
             }
+            OnSetupCompleted(e1);
         }
         #endregion
 
