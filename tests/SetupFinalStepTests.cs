@@ -1,0 +1,107 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using My_Daily_Planner_v6_Setup;
+using Xunit;
+
+namespace MyDailyPlannerTests
+{
+    public class SetupFinalStepTests
+    {
+        /// <summary>
+        /// Hosts the step on a shown wizard form and hands it what mainForm hands it, for user Ana
+        /// with subjects Math and Art.
+        /// </summary>
+        static SetupStep_4Final NewFinalStep(Form wizard, string pathStr, string statusStr, bool createFolderBool)
+        {
+            SetupStep_4Final step = new SetupStep_4Final();
+            wizard.Controls.Add(step);
+            wizard.Show();
+            step.userNameStr = "Ana";
+            step.filePathStr = pathStr;
+            step.dataFilesStatusStr = statusStr;
+            step.subjectLabelsList = new List<string> { "Math", "Art" };
+            step.createMdpFolderBool = createFolderBool;
+            step.SetupStep_FinalLoad();
+            return step;
+        }
+
+        [Fact]
+        public void Finish_NewUser_CreatesFolderWithPlannerAndItsFiles()
+        {
+            using (var f = new TempFolder())
+            using (var wizard = new Form())
+            using (var d = new DialogAnswerer())
+            {
+                SetupStep_4Final step = NewFinalStep(wizard, f.Path + @"\My Daily Planner", "Create New Files", true);
+                Assert.Contains("Art", Ui.Get<TextBox>(step, "summaryTextBox").Text);
+
+                Ui.Click(step, "finishButton_Click");
+
+                string mdp = f.File("My Daily Planner");
+                XElement tasks = XDocument.Load(Path.Combine(mdp, "My Daily Planner Data - Tasks.xml")).Root;
+                Assert.Equal("Tasks", tasks.Name.LocalName);
+                Assert.Equal("My Daily Planner", (string)tasks.Element("FileInfo").Element("ProgramName"));
+                Assert.Equal("6.1", (string)tasks.Element("FileInfo").Element("FileVersion"));
+                Assert.Empty(tasks.Elements("Task"));
+                Assert.Equal("Meetings", XDocument.Load(Path.Combine(mdp, "My Daily Planner Data - Meetings.xml")).Root.Name.LocalName);
+                Assert.Equal(new[] { "Math", "Art" }, File.ReadAllLines(Path.Combine(mdp, "My Daily Planner Data - SubjectsList.txt")));
+                Assert.True(Directory.Exists(Path.Combine(mdp, "Courses", "Archive")));
+                Assert.True(File.Exists(Path.Combine(mdp, "Help Files", "Help.html")));
+                Assert.Equal(new[] { "EULA Agreed To", "Ana", f.Path + @"\My Daily Planner" }, File.ReadAllLines(Path.Combine(mdp, "FirstReadList.txt")));
+                byte[] exe = File.ReadAllBytes(Path.Combine(mdp, "My Daily Planner.exe"));
+                Assert.Equal("MZ", new string(new[] { (char)exe[0], (char)exe[1] }));
+                Assert.Contains("Setup Complete", d.All);
+                Assert.True(wizard.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void Finish_Upgrade_WritesThe55RecordsInThe6Layout()
+        {
+            using (var f = new TempFolder())
+            using (var wizard = new Form())
+            using (new DialogAnswerer())
+            {
+                File.WriteAllText(f.File("My Daily Planner Tasks Data.txt"),
+                    "<?xml version=\"1.0\"?><ArrayOfTaskDefinition xmlns=\"urn:v55\"><TaskDefinition>" +
+                    "<taskDescription>Essay</taskDescription><taskDueDate>5/1/2015</taskDueDate>" +
+                    "<taskSubject>Art</taskSubject><taskImportance>High</taskImportance></TaskDefinition></ArrayOfTaskDefinition>");
+                File.WriteAllText(f.File("My Daily Planner Meetings Data.txt"),
+                    "<?xml version=\"1.0\"?><m:ArrayOfMeeting xmlns:m=\"urn:v55\"><m:Meeting>" +
+                    "<m:meetingDescription>Club</m:meetingDescription><m:meetingDate>5/2/2015</m:meetingDate>" +
+                    "<m:meetingStartTime>9:00 AM</m:meetingStartTime><m:meetingEndTime>10:00 AM</m:meetingEndTime></m:Meeting></m:ArrayOfMeeting>");
+                SetupStep_4Final step = NewFinalStep(wizard, f.Path, "Upgrade Current Files", false);
+
+                Ui.Click(step, "finishButton_Click");
+
+                XElement task = XDocument.Load(f.File("My Daily Planner Data - Tasks.xml")).Root.Elements("Task").Single();
+                Assert.Equal(new[] { "Essay", "5/1/2015", "Art", "High" },
+                    new[] { "Description", "DueDate", "Subject", "Importance" }.Select(n => (string)task.Element(n)));
+                XElement meeting = XDocument.Load(f.File("My Daily Planner Data - Meetings.xml")).Root.Elements("Meeting").Single();
+                Assert.Equal(new[] { "Club", "5/2/2015", "9:00 AM", "10:00 AM" },
+                    new[] { "Description", "Date", "StartTime", "EndTime" }.Select(n => (string)meeting.Element(n)));
+            }
+        }
+
+        [Fact]
+        public void Finish_FolderCannotBeCreated_ShowsErrorWritesNothingAndStays()
+        {
+            using (var f = new TempFolder())
+            using (var wizard = new Form())
+            using (var d = new DialogAnswerer())
+            {
+                File.WriteAllText(f.File("plain.txt"), "");
+                SetupStep_4Final step = NewFinalStep(wizard, f.File("plain.txt") + @"\My Daily Planner", "Create New Files", true);
+
+                Ui.Click(step, "finishButton_Click");
+
+                Assert.Contains("Setup Error", d.All);
+                Assert.Equal(new[] { f.File("plain.txt") }, Directory.GetFileSystemEntries(f.Path));
+                Assert.False(wizard.IsDisposed);
+            }
+        }
+    }
+}
