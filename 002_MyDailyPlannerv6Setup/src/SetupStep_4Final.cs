@@ -119,6 +119,7 @@ namespace My_Daily_Planner_v6_Setup
         {
             List<string[]> recordsList = new List<string[]>();
             XmlDocument doc = new XmlDocument();
+            doc.XmlResolver = null;
             doc.Load(filePathStr + fileNameStr);
 
             foreach (XmlElement element in doc.GetElementsByTagName("*"))
