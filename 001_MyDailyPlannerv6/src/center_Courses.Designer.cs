@@ -856,7 +856,7 @@ namespace My_Daily_Planner_v6 {
             assignmentTitleTextBox.Clear();
             categoryComboBox.Text = "";
             statusComboBox.Text = "";
-            dueDatePicker.Text = DateTime.Now.ToString();
+            dueDatePicker.Value = DateTime.Now;
             gradeReceivedTextBox.Clear();
             gradeTotalTextBox.Clear();
 
