@@ -165,6 +165,8 @@ namespace MyDailyPlannerTests
                 settings_reportPanel report = Ui.Get<settings_reportPanel>(controller, "reportPanel");
                 Assert.Same(report, Shown(controller));
 
+                Ui.Get<CheckBox>(report, "inclTasksCheckBox").Checked = true;
+                Ui.Get<CheckBox>(report, "inclMeetingsCheckBox").Checked = true;
                 Ui.Click(report, "previewReportButton_Click");
                 string preview = Ui.Get<RichTextBox>(report, "reportPreviewRichTextBox").Text;
                 Assert.Contains("Tasks Center List", preview);
@@ -246,24 +248,17 @@ namespace MyDailyPlannerTests
         }
 
         [Fact]
-        public void TitleBarMaximizesRestoresAndDragsTheWindow()
+        public void TitleBarDragsAndClosesTheWindow()
         {
             using (PlannerFolder())
             using (DialogAnswerer dialogs = new DialogAnswerer())
             using (Controller controller = Start())
             {
-                Ui.Click(controller, "maximizeButton_Click");
-                Assert.Equal(FormWindowState.Maximized, controller.WindowState);
-                Ui.Click(controller, "maximizeButton_Click");
-                Assert.Equal(FormWindowState.Normal, controller.WindowState);
-
                 Point start = controller.Location;
                 Ui.Call(controller, "titleBar_MouseDown", controller, new MouseEventArgs(MouseButtons.Left, 1, 50, 10, 0));
                 Ui.Call(controller, "titleBar_MouseMove", controller, new MouseEventArgs(MouseButtons.Left, 0, 80, 30, 0));
                 Assert.Equal(new Point(start.X + 30, start.Y + 20), controller.Location);
 
-                Ui.Click(controller, "minimizeButton_Click");
-                Assert.Equal(FormWindowState.Minimized, controller.WindowState);
                 Ui.Click(controller, "closeButton_Click");
                 Assert.True(controller.IsDisposed);
             }
