@@ -54,6 +54,7 @@ namespace MyDailyPlannerTests
             {
                 center_Home home = Ui.Get<center_Home>(controller, "homeCenter");
                 Assert.Same(home, Shown(controller));
+                Assert.Equal(Environment.OSVersion.Version.Major + "." + Environment.OSVersion.Version.Minor, Settings.Default.OSVersion);
                 Assert.Equal("Welcome, Ana. Today is " + DateTime.Today.ToLongDateString(), Ui.Get<Label>(home, "welcomeLabel").Text);
                 Assert.Equal("Read chapter 3", Ui.Get<FlowLayoutPanel>(home, "display_TasksCenterFLPanel").Controls[0].Text.Split('\r', '\n')[0]);
 
@@ -214,6 +215,15 @@ namespace MyDailyPlannerTests
                     File.WriteAllLines(folder.File("My Daily Planner Data - SubjectsList.txt"), new[] { "Math", "Art", "Music" });
                     options.tasks_OptionSettingsUpdate(options, EventArgs.Empty);
                     Assert.Contains("Music", Ui.Get<ComboBox>(Ui.Get<center_Tasks>(controller, "tasksCenter"), "subjectComboBox").Items.Cast<string>());
+
+                    definition_CourseDetails_v1 biology = new definition_CourseDetails_v1();
+                    biology.courseDetailsStrut.courseTitle = "Biology";
+                    biology.courseStatusStrut.OverallGradePercent = "86%";
+                    biology.courseStatusStrut.OverallGradeLetter = "B";
+                    FileEditor_CoursesCenter.SaveFile(folder.File(Path.Combine("Courses", "Biology.xml")), biology);
+                    options.courses_OptionSettingsUpdate(options, EventArgs.Empty);
+                    Assert.Contains("Biology", Ui.Get<ComboBox>(Ui.Get<center_Courses>(controller, "coursesCenter"), "courseSelectComboBox").Items.Cast<string>());
+                    Assert.EndsWith("Overall Grade: 86%  B", Ui.Get<FlowLayoutPanel>(Ui.Get<center_Home>(controller, "homeCenter"), "display_CoursesCenterFLPanel").Controls[0].Text);
 
                     File.WriteAllText(otherFolder.File("My Daily Planner Data - Meetings.xml"), MeetingsXml.Replace("Team sync", "Board review"));
                     Settings.Default.ProgramInfo_FolderPath = otherFolder.Path;
