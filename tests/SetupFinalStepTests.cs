@@ -29,6 +29,43 @@ namespace MyDailyPlannerTests
         }
 
         [Fact]
+        public void Wizard_ShowsTheLicenceAndHandsEachStepsEntriesToTheFinalStep()
+        {
+            using (var f = new TempFolder())
+            using (var wizard = new mainForm())
+            {
+                wizard.Show();
+                Application.DoEvents();
+                EULA licence = Ui.Get<EULA>(wizard, "EULAcheckComp");
+                Assert.Equal(My_Daily_Planner_v6_Setup.Properties.Resources.EULA, Ui.Get<RichTextBox>(licence, "EulaDisplayRichTextBox").Text);
+                Ui.Click(licence, "agreeButton_Click");
+
+                SetupStep_1 step1 = Ui.Get<SetupStep_1>(wizard, "Step1Comp");
+                Ui.Get<TextBox>(step1, "userNameQuestionTextBox").Text = "Ana";
+                Ui.Get<RadioButton>(step1, "user_New_RadioButton").Checked = true;
+                Ui.Click(step1, "continueStep1Button_Click");
+
+                SetupStep_2Files step2 = Ui.Get<SetupStep_2Files>(wizard, "StepFilesComp");
+                Ui.Get<TextBox>(step2, "folderLocationTextBox").Text = f.Path;
+                Ui.Click(step2, "refreshButton_Click");
+                Ui.Get<CheckBox>(step2, "createMdpFolderCheckBox").Checked = true;
+                Ui.Click(step2, "continueButton_Click");
+
+                SetupStep_3UserSettings step3 = Ui.Get<SetupStep_3UserSettings>(wizard, "StepUserSettingsComp");
+                Ui.Get<TextBox>(step3, "subjectTextBox").Text = "Math";
+                Ui.Click(step3, "addSubjectButton_Click");
+                Ui.Click(step3, "continueButton_Click");
+
+                SetupStep_4Final final = Ui.Get<SetupStep_4Final>(wizard, "StepFinalComp");
+                Assert.Same(final, Ui.Get<FlowLayoutPanel>(wizard, "mainFLPanel").Controls[0]);
+                Assert.Equal(f.Path + @"\My Daily Planner", final.filePathStr);
+                Assert.Equal("Create New Files", final.dataFilesStatusStr);
+                Assert.Contains("Math", Ui.Get<TextBox>(final, "summaryTextBox").Text);
+                Assert.Contains("Ana", Ui.Get<TextBox>(final, "summaryTextBox").Text);
+            }
+        }
+
+        [Fact]
         public void Finish_NewUser_CreatesFolderWithPlannerAndItsFiles()
         {
             using (var f = new TempFolder())

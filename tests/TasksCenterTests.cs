@@ -56,6 +56,32 @@ namespace MyDailyPlannerTests
         }
 
         [Fact]
+        public void RowEditedThroughItsPencilButtonSavesTheEdit()
+        {
+            using (var f = new TempFolder())
+            using (var d = new DialogAnswerer())
+            using (var center = new center_Tasks())
+            using (var reloaded = new center_Tasks())
+            {
+                File.WriteAllLines(f.File("My Daily Planner Data - SubjectsList.txt"), new[] { "Math" });
+                AddTask(center, "Draft", "Math", "Low");
+                Ui.Click(center, "saveTasksButton_Click");
+                displayItemUI_Task_v2 row = (displayItemUI_Task_v2)Rows(center)[0];
+
+                // Gear, then pencil, on the first line; accept on the second, as the row paints them.
+                Ui.Call(row, "OnClick", new MouseEventArgs(MouseButtons.Left, 1, row.Width - 20, 10, 0));
+                Ui.Call(row, "OnClick", new MouseEventArgs(MouseButtons.Left, 1, row.Width - 45, 10, 0));
+                Ui.Get<TextBox>(row, "taskDescriptionTextBox").Text = "Final essay";
+                Ui.Call(row, "OnClick", new MouseEventArgs(MouseButtons.Left, 1, row.Width - 20, 35, 0));
+                Assert.True(center.UnsavedData);
+                Ui.Click(center, "saveTasksButton_Click");
+
+                reloaded.LoadTasksCenter(0);
+                Assert.Equal("Final essay", reloaded.ListTasksCenter().Single().taskDescription);
+            }
+        }
+
+        [Fact]
         public void ClearCompletedRemovesOnlyTickedRows()
         {
             using (var center = new center_Tasks())
