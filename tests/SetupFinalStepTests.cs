@@ -28,26 +28,54 @@ namespace MyDailyPlannerTests
             return step;
         }
 
+        /// <summary>Shows the wizard, agrees to the licence and answers step 1 for Ana with the status whose radio button is named.</summary>
+        static SetupStep_2Files StartWizard(mainForm wizard, string statusRadioButtonName)
+        {
+            wizard.Show();
+            Application.DoEvents();
+            Ui.Click(Ui.Get<EULA>(wizard, "EULAcheckComp"), "agreeButton_Click");
+            return ContinueStep1(wizard, statusRadioButtonName);
+        }
+
+        static SetupStep_2Files ContinueStep1(mainForm wizard, string statusRadioButtonName)
+        {
+            SetupStep_1 step1 = Ui.Get<SetupStep_1>(wizard, "Step1Comp");
+            Ui.Get<TextBox>(step1, "userNameQuestionTextBox").Text = "Ana";
+            Ui.Get<RadioButton>(step1, statusRadioButtonName).Checked = true;
+            Ui.Click(step1, "continueStep1Button_Click");
+            return Ui.Get<SetupStep_2Files>(wizard, "StepFilesComp");
+        }
+
+        /// <summary>Edit, type the path, Refresh: the typed-path route of step 2.</summary>
+        static void TypePath(SetupStep_2Files step2, string path)
+        {
+            Ui.Click(step2, "editButton_Click");
+            Ui.Get<TextBox>(step2, "folderLocationTextBox").Text = path;
+            Ui.Click(step2, "refreshButton_Click");
+        }
+
+        static void Write55Files(TempFolder f)
+        {
+            File.WriteAllText(f.File("My Daily Planner Tasks Data.txt"),
+                "<?xml version=\"1.0\"?><ArrayOfTaskDefinition xmlns=\"urn:v55\"><TaskDefinition>" +
+                "<taskDescription>Essay</taskDescription><taskDueDate>5/1/2015</taskDueDate>" +
+                "<taskSubject>Art</taskSubject><taskImportance>High</taskImportance></TaskDefinition></ArrayOfTaskDefinition>");
+            File.WriteAllText(f.File("My Daily Planner Meetings Data.txt"),
+                "<?xml version=\"1.0\"?><m:ArrayOfMeeting xmlns:m=\"urn:v55\"><m:Meeting>" +
+                "<m:meetingDescription>Club</m:meetingDescription><m:meetingDate>5/2/2015</m:meetingDate>" +
+                "<m:meetingStartTime>9:00 AM</m:meetingStartTime><m:meetingEndTime>10:00 AM</m:meetingEndTime></m:Meeting></m:ArrayOfMeeting>");
+            File.WriteAllLines(f.File("My Daily Planner Subjects Data.txt"), new[] { "Art" });
+        }
+
         [Fact]
         public void Wizard_ShowsTheLicenceAndHandsEachStepsEntriesToTheFinalStep()
         {
             using (var f = new TempFolder())
             using (var wizard = new mainForm())
             {
-                wizard.Show();
-                Application.DoEvents();
-                EULA licence = Ui.Get<EULA>(wizard, "EULAcheckComp");
-                Assert.Equal(My_Daily_Planner_v6_Setup.Properties.Resources.EULA, Ui.Get<RichTextBox>(licence, "EulaDisplayRichTextBox").Text);
-                Ui.Click(licence, "agreeButton_Click");
-
-                SetupStep_1 step1 = Ui.Get<SetupStep_1>(wizard, "Step1Comp");
-                Ui.Get<TextBox>(step1, "userNameQuestionTextBox").Text = "Ana";
-                Ui.Get<RadioButton>(step1, "user_New_RadioButton").Checked = true;
-                Ui.Click(step1, "continueStep1Button_Click");
-
-                SetupStep_2Files step2 = Ui.Get<SetupStep_2Files>(wizard, "StepFilesComp");
-                Ui.Get<TextBox>(step2, "folderLocationTextBox").Text = f.Path;
-                Ui.Click(step2, "refreshButton_Click");
+                SetupStep_2Files step2 = StartWizard(wizard, "user_New_RadioButton");
+                Assert.Equal(My_Daily_Planner_v6_Setup.Properties.Resources.EULA, Ui.Get<RichTextBox>(Ui.Get<EULA>(wizard, "EULAcheckComp"), "EulaDisplayRichTextBox").Text);
+                TypePath(step2, f.Path);
                 Ui.Get<CheckBox>(step2, "createMdpFolderCheckBox").Checked = true;
                 Ui.Click(step2, "continueButton_Click");
 
@@ -62,6 +90,69 @@ namespace MyDailyPlannerTests
                 Assert.Equal("Create New Files", final.dataFilesStatusStr);
                 Assert.Contains("Math", Ui.Get<TextBox>(final, "summaryTextBox").Text);
                 Assert.Contains("Ana", Ui.Get<TextBox>(final, "summaryTextBox").Text);
+            }
+        }
+
+        [Fact]
+        public void Step2_TypedFolderWith55Files_UpgradeChoiceEnablesContinue()
+        {
+            using (var f = new TempFolder())
+            using (var wizard = new mainForm())
+            using (new DialogAnswerer())
+            {
+                Write55Files(f);
+                SetupStep_2Files step2 = StartWizard(wizard, "user_ReturnPrev55_radioButton");
+                TypePath(step2, f.Path);
+                Assert.True(Ui.Get<Panel>(step2, "returningPreviousV55Panel").Visible);
+
+                Ui.Get<RadioButton>(step2, "upgradeFilesYesRadioButton").Checked = true;
+                Assert.True(Ui.Get<Button>(step2, "continueButton").Enabled);
+                Assert.Equal("Upgrade Current Files", step2.dataFilesStatusStr);
+            }
+        }
+
+        [Fact]
+        public void Step2_RefreshToAFolderWithout55Files_HidesTheUpgradeChoice()
+        {
+            using (var f = new TempFolder())
+            using (var empty = new TempFolder())
+            using (var wizard = new mainForm())
+            using (var d = new DialogAnswerer())
+            {
+                Write55Files(f);
+                SetupStep_2Files step2 = StartWizard(wizard, "user_ReturnPrev55_radioButton");
+                TypePath(step2, f.Path);
+                Ui.Get<RadioButton>(step2, "upgradeFilesYesRadioButton").Checked = true;
+
+                TypePath(step2, empty.Path);
+                Assert.Contains("Previous Data Files Not Found", d.All);
+                Assert.False(Ui.Get<Panel>(step2, "returningPreviousV55Panel").Visible);
+                Assert.Equal("Create New Files", step2.dataFilesStatusStr);
+            }
+        }
+
+        [Fact]
+        public void Step2_CreateFolderTickedThenStatusChanged_KeepsTheChosenFolder()
+        {
+            using (var f = new TempFolder())
+            using (var wizard = new mainForm())
+            using (new DialogAnswerer())
+            {
+                foreach (string name in new[] { "Tasks.xml", "Meetings.xml", "SubjectsList.txt" })
+                {
+                    File.WriteAllText(f.File("My Daily Planner Data - " + name), name.EndsWith(".txt") ? "Math" : "<Data />");
+                }
+                SetupStep_2Files step2 = StartWizard(wizard, "user_New_RadioButton");
+                Ui.Get<CheckBox>(step2, "createMdpFolderCheckBox").Checked = true;
+                Ui.Click(step2, "backButton_Click");
+
+                ContinueStep1(wizard, "user_ReturnCur_RadioButton");
+                TypePath(step2, f.Path);
+                Ui.Click(step2, "continueButton_Click");
+
+                SetupStep_3UserSettings step3 = Ui.Get<SetupStep_3UserSettings>(wizard, "StepUserSettingsComp");
+                Assert.Equal(f.Path, step3.fileLocationPathStr);
+                Assert.Equal(new[] { "Math" }, Ui.Get<ListBox>(step3, "subjectListBox").Items.Cast<string>());
             }
         }
 
@@ -102,14 +193,7 @@ namespace MyDailyPlannerTests
             using (var wizard = new Form())
             using (new DialogAnswerer())
             {
-                File.WriteAllText(f.File("My Daily Planner Tasks Data.txt"),
-                    "<?xml version=\"1.0\"?><ArrayOfTaskDefinition xmlns=\"urn:v55\"><TaskDefinition>" +
-                    "<taskDescription>Essay</taskDescription><taskDueDate>5/1/2015</taskDueDate>" +
-                    "<taskSubject>Art</taskSubject><taskImportance>High</taskImportance></TaskDefinition></ArrayOfTaskDefinition>");
-                File.WriteAllText(f.File("My Daily Planner Meetings Data.txt"),
-                    "<?xml version=\"1.0\"?><m:ArrayOfMeeting xmlns:m=\"urn:v55\"><m:Meeting>" +
-                    "<m:meetingDescription>Club</m:meetingDescription><m:meetingDate>5/2/2015</m:meetingDate>" +
-                    "<m:meetingStartTime>9:00 AM</m:meetingStartTime><m:meetingEndTime>10:00 AM</m:meetingEndTime></m:Meeting></m:ArrayOfMeeting>");
+                Write55Files(f);
                 SetupStep_4Final step = NewFinalStep(wizard, f.Path, "Upgrade Current Files", false);
 
                 Ui.Click(step, "finishButton_Click");

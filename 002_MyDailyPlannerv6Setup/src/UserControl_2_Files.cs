@@ -54,8 +54,8 @@ namespace My_Daily_Planner_v6_Setup
                     selectLocationLabel.Text = userNameStr + ", select the location where the files for My Daily Planner will be stored." + Environment.NewLine +
                         "It is recommended to create a folder in 'My Documents' to store the My Daily Planner application and files. This allows for easy access for backups, transfers, etc." + Environment.NewLine +
                         "For example: C:\\Users\\username\\Documents\\My Daily Planner Files\\";
-                    // The folder check box is only offered to new users; createMdpFolderBool is
-                    // never reset here, so a value from an earlier visit stays.
+                    // The folder check box is only offered to new users; a tick from an earlier
+                    // visit stays. The other statuses hide the box and clear its tick.
                     createMdpFolderCheckBox.Visible = true;
                     returningPreviousV55Panel.Visible = false;
                     break;
@@ -64,6 +64,7 @@ namespace My_Daily_Planner_v6_Setup
                         "It is recommended to create a folder in 'My Documents' to store the My Daily Planner application and files. This allows for easy access for backups, transfers, etc." + Environment.NewLine +
                         "For example: C:\\Users\\username\\Documents\\My Daily Planner Files\\";
                     createMdpFolderCheckBox.Visible = false;
+                    createMdpFolderCheckBox.Checked = false;
                     returningPreviousV55Panel.Visible = false;
                     break;
                 case "Returning-Previous-6.0":
@@ -71,6 +72,7 @@ namespace My_Daily_Planner_v6_Setup
                         "It is recommended to create a folder in 'My Documents' to store the My Daily Planner application and files. This allows for easy access for backups, transfers, etc." + Environment.NewLine +
                         "For example: C:\\Users\\username\\Documents\\My Daily Planner Files\\";
                     createMdpFolderCheckBox.Visible = false;
+                    createMdpFolderCheckBox.Checked = false;
                     returningPreviousV55Panel.Visible = false;
                     break;
                 case "Returning-Current":
@@ -78,6 +80,7 @@ namespace My_Daily_Planner_v6_Setup
                         "It is recommended to create a folder in 'My Documents' to store the My Daily Planner application and files. This allows for easy access for backups, transfers, etc." + Environment.NewLine +
                         "For example: C:\\Users\\username\\Documents\\My Daily Planner Files\\";
                     createMdpFolderCheckBox.Visible = false;
+                    createMdpFolderCheckBox.Checked = false;
                     returningPreviousV55Panel.Visible = false;
                     break;
             }
@@ -124,6 +127,7 @@ namespace My_Daily_Planner_v6_Setup
             folderLocationTextBox.ReadOnly = true;
             refreshButton.Visible = false;
             continueButton.Enabled = false;
+            returningPreviousV55Panel.Visible = false;
             fileLocationPathStr = folderLocationTextBox.Text;
 
             PathSelection();
@@ -252,16 +256,16 @@ namespace My_Daily_Planner_v6_Setup
         /// </summary>
         private void upgradeFilesYesRadioButton_CheckedChanged(object sender, EventArgs e)
         {
-            // Continue is only made visible here; it keeps whatever Enabled state the last path
-            // check or the Edit button left.
             dataFilesStatusStr = "Upgrade Current Files";
             continueButton.Visible = true;
+            continueButton.Enabled = true;
         }
 
         private void upgradeFilesNoRadioButton_CheckedChanged(object sender, EventArgs e)
         {
             dataFilesStatusStr = "Create New Files";
             continueButton.Visible = true;
+            continueButton.Enabled = true;
         }
 
         private void continueButton_Click(object sender, EventArgs e)
