@@ -1,4 +1,6 @@
 using My_Daily_Planner_v6;
+using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -87,6 +89,74 @@ namespace MyDailyPlannerTests
                 Assert.Equal("B", doc.SelectSingleNode("//CourseStatus/OverallGradeLetter").InnerText);
                 Assert.Equal("86%", doc.SelectSingleNode("//CourseStatus/OverallGradePercent").InnerText);
                 Assert.Empty(dialogs.Seen);
+            }
+        }
+
+        /// <summary>Clicks the row at x pixels left of its right edge, as the mouse would on a drawn button.</summary>
+        static void ClickRow(displayItemUI_CourseAssignment_v1 row, int xFromRight, int y)
+        {
+            Ui.Call(row, "OnClick", new MouseEventArgs(MouseButtons.Left, 1, row.Width - xFromRight, y, 0));
+        }
+
+        static center_Courses OpenBiologyWithTwoAssignments(Form form, options_CoursesCenterSubpanel sub)
+        {
+            AddCourse(sub, "Biology", new[] { "Homework", "40", "Exam", "60" }, new[] { "A", "90", "B", "80", "C", "70", "D", "60", "F", "0" });
+            form.Show();
+            center_Courses center = OpenCourse(form, "Biology");
+            Ui.Click(center, "showDetailsCreateAssignmentButton_Click");
+            AddAssignment(center, "Homework", "Homework", "8", "10");
+            Ui.Get<DateTimePicker>(center, "dueDatePicker").Value = new DateTime(2015, 5, 1);
+            AddAssignment(center, "Exam", "Exam", "45", "50");
+            Assert.Equal("Overall Grade: 86%  B", Grade(center));
+            return center;
+        }
+
+        [Fact]
+        public void AssignmentEditedThroughItsPencilKeepsItsDateAndRegrades()
+        {
+            using (new TempFolder())
+            using (DialogAnswerer dialogs = new DialogAnswerer())
+            using (Form form = new Form())
+            using (options_CoursesCenterSubpanel sub = new options_CoursesCenterSubpanel(false))
+            {
+                center_Courses center = OpenBiologyWithTwoAssignments(form, sub);
+                var exam = (displayItemUI_CourseAssignment_v1)Ui.Get<FlowLayoutPanel>(center, "courseAssignmentListFLPanel").Controls[1];
+                string dueDate = exam.assignmentDueDate;
+                Assert.NotEqual(Ui.Get<DateTimePicker>(center, "dueDatePicker").Text, dueDate);
+
+                ClickRow(exam, 18, 10);
+                ClickRow(exam, 44, 10);
+                Ui.Get<TextBox>(exam, "gradeReceivedTextBox").Text = "40";
+                ClickRow(exam, 18, 35);
+
+                Assert.Equal(dueDate, exam.assignmentDueDate);
+                Assert.Equal("40/50 (80%)", exam.assignmentGrade);
+                Assert.Equal("Overall Grade: 80%  B", Grade(center));
+                Assert.Empty(dialogs.Seen);
+            }
+        }
+
+        [Fact]
+        public void AssignmentDeletedByItsXRegradesAndSavesTheGrade()
+        {
+            using (TempFolder folder = new TempFolder())
+            using (DialogAnswerer dialogs = new DialogAnswerer())
+            using (Form form = new Form())
+            using (options_CoursesCenterSubpanel sub = new options_CoursesCenterSubpanel(false))
+            {
+                center_Courses center = OpenBiologyWithTwoAssignments(form, sub);
+                AddAssignment(center, "Quiz 1", "Homework", "5", "10");
+                Assert.Equal("Overall Grade: 80%  B", Grade(center));
+
+                var quiz = (displayItemUI_CourseAssignment_v1)Ui.Get<FlowLayoutPanel>(center, "courseAssignmentListFLPanel").Controls[2];
+                ClickRow(quiz, 18, 10);
+                ClickRow(quiz, 118, 10);
+                Assert.Equal("Overall Grade: 86%  B", Grade(center));
+
+                Ui.Click(center, "saveAssignmentsButton_Click");
+                XmlDocument doc = new XmlDocument();
+                doc.Load(folder.File("Courses/Biology.xml"));
+                Assert.Equal("86%", doc.SelectSingleNode("//CourseStatus/OverallGradePercent").InnerText);
             }
         }
 

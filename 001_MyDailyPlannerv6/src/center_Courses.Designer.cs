@@ -868,6 +868,7 @@ namespace My_Daily_Planner_v6 {
 
         private void AssignmentModifiedUpdate(object sender, EventArgs e) {
             saveAssignmentsButton.Enabled = true;
+            GradeDetailsCalculation();
         }
 
         private void UpdateAssignmentListDisplayListSize() {

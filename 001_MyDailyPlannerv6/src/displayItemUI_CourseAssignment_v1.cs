@@ -460,8 +460,8 @@ namespace My_Daily_Planner_v6
             statusComboBox.ContextMenuStrip = clipboardMenuStrip;
 
             // Due date
-            dueDateDTPicker.Text = assignmentDueDate;
             dueDateDTPicker.Format = DateTimePickerFormat.Short;
+            dueDateDTPicker.Text = assignmentDueDate;
             dueDateDTPicker.Anchor = AnchorStyles.Top | AnchorStyles.Left;
             dueDateDTPicker.Size = new Size(93, 23);
             dueDateDTPicker.Location = new Point(statusComboBox.Location.X + statusComboBox.Width + 4, singleLevelHeightInt + 1);
