@@ -258,6 +258,53 @@ namespace MyDailyPlannerTests
         }
 
         [Fact]
+        public void SettingsReadTheirDefaultsAgainAfterTheWindowCloses()
+        {
+            using (PlannerFolder())
+            using (DialogAnswerer dialogs = new DialogAnswerer())
+            {
+                Start().Close();
+                Settings.Default.Reload();
+                using (Controller controller = Start())
+                {
+                    Ui.Click(Ui.Get<center_Meetings>(controller, "meetingsCenter"), "reportButton_Click");
+                    settings_reportPanel report = Ui.Get<settings_reportPanel>(controller, "reportPanel");
+                    Ui.Get<CheckBox>(report, "inclSettingsCheckBox").Checked = true;
+                    Ui.Click(report, "previewReportButton_Click");
+                    Assert.Contains("Theme: Default", Ui.Get<RichTextBox>(report, "reportPreviewRichTextBox").Text);
+
+                    center_Tasks tasks = Ui.Get<center_Tasks>(controller, "tasksCenter");
+                    Ui.Click(controller, "tasksButton_Click");
+                    Ui.Get<TextBox>(tasks, "taskEntryTextBox").Text = "Essay";
+                    Ui.Click(tasks, "addTasksButton_Click");
+                    Assert.Equal(DateTime.Today, DateTime.Parse(tasks.ListTasksCenter().Last().taskDueDate));
+                }
+            }
+        }
+
+        [Fact]
+        public void TaskbarOptionChangesTheTaskbarWithoutLoadingTheWindowAgain()
+        {
+            using (PlannerFolder(withMeetingsFile: false))
+            using (DialogAnswerer dialogs = new DialogAnswerer())
+            {
+                Settings.Default.VisibleInTaskbar = false;
+                // Not disposed: Mono keeps routing the re-created window's old handle to it, and a
+                // disposed window there would end the test run's message loop.
+                Controller controller = Start();
+                Assert.Single(dialogs.Seen, seen => seen.EndsWith("005.3"));
+
+                Settings.Default.VisibleInTaskbar = true;
+                settings_optionsPanelV2 options = Ui.Get<settings_optionsPanelV2>(controller, "optionsPanel");
+                options.UI_OptionSettingsUpdate(options, EventArgs.Empty);
+                Application.DoEvents();
+                Assert.True(controller.ShowInTaskbar);
+                Assert.Single(dialogs.Seen, seen => seen.EndsWith("005.3"));
+                controller.Hide();
+            }
+        }
+
+        [Fact]
         public void TitleBarDragsAndClosesTheWindow()
         {
             using (PlannerFolder())

@@ -59,6 +59,8 @@ namespace My_Daily_Planner_v6
         /// </summary>
         private void Controller_Load(object sender, EventArgs e)
         {
+            // Mono raises Load again when a change of ShowInTaskbar re-creates the window.
+            this.Load -= Controller_Load;
             Settings.Default.OSVersion = Environment.OSVersion.Version.Major + "." + Environment.OSVersion.Version.Minor;
             UpdateNavigationVisibility();
 
@@ -163,6 +165,9 @@ namespace My_Daily_Planner_v6
             // Clear takes the shown center off without disposing it, so it keeps its data.
             this.contentPanel.Controls.Clear();
             this.contentPanel.Controls.Add(centerControl);
+            // Mono leaves the focus on a control that Clear took off the window, where no typing
+            // lands, so the window takes the focus back.
+            if (!this.ContainsFocus) { this.Focus(); }
         }
 
         private void ShowSettingsPanel(Control settingsPanel)
@@ -178,6 +183,9 @@ namespace My_Daily_Planner_v6
         /// </summary>
         private void homeButton_Click(object sender, EventArgs e)
         {
+            // Home is on the window before its quick views load, and Mono wraps the text of their
+            // boxes at the boxes' width only once Home is put on the window again after the load.
+            ShowCenter(this.homeCenter);
             if (centersLoadedBool)
             {
                 this.homeCenter.LoadHomeCenter("Update_Load", true, true, false,
