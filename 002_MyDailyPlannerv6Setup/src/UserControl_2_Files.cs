@@ -179,7 +179,7 @@ namespace My_Daily_Planner_v6_Setup
 
                     // With all three files present, no status is set and Continue stays as it was;
                     // the choice comes from the upgrade radio buttons in the panel, whose handlers
-                    // set the status and show Continue.
+                    // set the status and make Continue usable.
                     if (tasksXmlExists_v5 && meetingsXmlExists_v5 && subjectsXmlExists_v5)
                     {
                         returningPreviousV55Panel.Visible = true;
