@@ -112,7 +112,7 @@ namespace MyDailyPlannerTests
         }
 
         [Fact]
-        public void Step2_RefreshToAFolderWithout55Files_HidesTheUpgradeChoice()
+        public void Step2_RefreshToAFolderWithout55FilesAndBack_HidesThenKeepsTheUpgradeChoice()
         {
             using (var f = new TempFolder())
             using (var empty = new TempFolder())
@@ -128,6 +128,12 @@ namespace MyDailyPlannerTests
                 Assert.Contains("Previous Data Files Not Found", d.All);
                 Assert.False(Ui.Get<Panel>(step2, "returningPreviousV55Panel").Visible);
                 Assert.Equal("Create New Files", step2.dataFilesStatusStr);
+
+                // Back at the 5.5 folder, Yes is still ticked and is what counts.
+                TypePath(step2, f.Path);
+                Assert.True(Ui.Get<RadioButton>(step2, "upgradeFilesYesRadioButton").Checked);
+                Assert.Equal("Upgrade Current Files", step2.dataFilesStatusStr);
+                Assert.True(Ui.Get<Button>(step2, "continueButton").Enabled);
             }
         }
 

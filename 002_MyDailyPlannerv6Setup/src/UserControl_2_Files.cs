@@ -177,12 +177,15 @@ namespace My_Daily_Planner_v6_Setup
                     bool note3rtfExists_v55 = File.Exists(fileLocationPathStr + @"\My Daily Planner Notes 3 Data.rtf");
                     bool note4rtfExists_v55 = File.Exists(fileLocationPathStr + @"\My Daily Planner Notes 4 Data.rtf");
 
-                    // With all three files present, no status is set and Continue stays as it was;
-                    // the choice comes from the upgrade radio buttons in the panel, whose handlers
-                    // set the status and make Continue usable.
+                    // With all three files present, the choice comes from the upgrade radio buttons
+                    // in the panel, whose handlers set the status and make Continue usable. A
+                    // choice still ticked from an earlier folder is applied again here; with none
+                    // ticked, no status is set and Continue stays as it was.
                     if (tasksXmlExists_v5 && meetingsXmlExists_v5 && subjectsXmlExists_v5)
                     {
                         returningPreviousV55Panel.Visible = true;
+                        if (upgradeFilesYesRadioButton.Checked) { upgradeFilesYesRadioButton_CheckedChanged(this, EventArgs.Empty); }
+                        if (upgradeFilesNoRadioButton.Checked) { upgradeFilesNoRadioButton_CheckedChanged(this, EventArgs.Empty); }
                     }
                     else
                     {
