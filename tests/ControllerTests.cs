@@ -136,6 +136,40 @@ namespace MyDailyPlannerTests
                     Assert.Same(options, Shown(controller));
                     Assert.Equal(318, Ui.Get<options_DataFilesSubpanel>(options, "dataFilesSubpanel").Height);
                     Assert.True(Ui.Get<FlowLayoutPanel>(controller, "navigationFLPanel").Enabled);
+
+                    // A list with fewer than three lines counts as missing too.
+                    File.WriteAllText(folder.File("FirstReadList.txt"), "");
+                    Ui.Click(setup, "selectFolderButton_Click");
+                    Assert.Equal(2, dialogs.Seen.Count(s => s.EndsWith("004.1")));
+                }
+            }
+        }
+
+        [Fact]
+        public void DataFilesNewPathRefusesAMissingFolderAndTasksOptionsReloadTheNewSubjects()
+        {
+            using (TempFolder folder = PlannerFolder())
+            using (TempFolder otherFolder = PlannerFolder())
+            using (DialogAnswerer dialogs = new DialogAnswerer(DialogResult.Yes, DialogResult.OK, DialogResult.Yes))
+            {
+                Settings.Default.ProgramInfo_FolderPath = folder.Path;
+                File.WriteAllLines(otherFolder.File("My Daily Planner Data - SubjectsList.txt"), new[] { "Music" });
+                using (Controller controller = Start())
+                {
+                    settings_optionsPanelV2 options = Ui.Get<settings_optionsPanelV2>(controller, "optionsPanel");
+                    options_TasksCenterSubpanel tasks = Ui.Get<options_TasksCenterSubpanel>(options, "tasksSubpanel");
+                    options_DataFilesSubpanel dataFiles = Ui.Get<options_DataFilesSubpanel>(options, "dataFilesSubpanel");
+                    Ui.Click(tasks, "subPanelTitleBarLabel_Click");
+
+                    Ui.Click(dataFiles, "updateFolderPathbutton_Click");
+                    Assert.Contains("Path Error", dialogs.All);
+                    Assert.Equal(folder.Path, Settings.Default.ProgramInfo_FolderPath);
+
+                    Ui.Get<TextBox>(dataFiles, "newPathTextBox").Text = otherFolder.Path;
+                    Ui.Click(dataFiles, "updateFolderPathbutton_Click");
+                    Assert.Equal(otherFolder.Path, Settings.Default.ProgramInfo_FolderPath);
+                    Ui.Click(tasks, "subPanelTitleBarLabel_Click");
+                    Assert.Equal(new[] { "Music" }, Ui.Get<ListBox>(tasks, "SubjectListBox").Items.Cast<string>());
                 }
             }
         }

@@ -137,6 +137,71 @@ namespace MyDailyPlannerTests
         }
 
         [Fact]
+        public void GradeThatIsNotANumberIsRefusedWhenAddedAndWhenEdited()
+        {
+            using (new TempFolder())
+            using (DialogAnswerer dialogs = new DialogAnswerer())
+            using (Form form = new Form())
+            using (options_CoursesCenterSubpanel sub = new options_CoursesCenterSubpanel(false))
+            {
+                center_Courses center = OpenBiologyWithTwoAssignments(form, sub);
+                FlowLayoutPanel list = Ui.Get<FlowLayoutPanel>(center, "courseAssignmentListFLPanel");
+                AddAssignment(center, "Quiz 1", "Homework", "five", "10");
+                Assert.Equal(2, list.Controls.Count);
+                Assert.Equal("Quiz 1", Ui.Get<TextBox>(center, "assignmentTitleTextBox").Text);
+
+                var exam = (displayItemUI_CourseAssignment_v1)list.Controls[1];
+                ClickRow(exam, 18, 10);
+                ClickRow(exam, 44, 10);
+                Ui.Get<TextBox>(exam, "gradeReceivedTextBox").Text = "forty";
+                ClickRow(exam, 18, 35);
+                Assert.Equal("45/50 (90%)", exam.assignmentGrade);
+                Assert.Equal(new double[] { 45, 50 }, exam.assignmentGradeVals);
+                Assert.Contains(Ui.Get<TextBox>(exam, "gradeReceivedTextBox"), exam.Controls.Cast<Control>());
+                Assert.Equal("Overall Grade: 86%  B", Grade(center));
+                Assert.Equal(2, dialogs.Seen.Count(s => s.StartsWith("Grade Entry Error")));
+            }
+        }
+
+        [Fact]
+        public void ArchivedCourseIsSavedToItsFile()
+        {
+            using (TempFolder folder = new TempFolder())
+            using (DialogAnswerer dialogs = new DialogAnswerer())
+            using (Form form = new Form())
+            using (options_CoursesCenterSubpanel sub = new options_CoursesCenterSubpanel(false))
+            {
+                AddCourse(sub, "Biology", new[] { "Exam", "100" }, new[] { "A", "90", "F", "0" });
+                Directory.CreateDirectory(folder.File("Courses/Archive"));
+                string archivedFile = folder.File("Courses/Archive/Biology 2014.xml");
+                File.Copy(folder.File("Courses/Biology.xml"), archivedFile);
+                dialogs.FileToOpen = archivedFile;
+                form.Show();
+
+                center_Courses center = OpenCourse(form, "**Archive**");
+                AddAssignment(center, "Lab", "Exam", "9", "10");
+                Ui.Click(center, "saveAssignmentsButton_Click");
+                Assert.Equal("Lab", FileEditor_CoursesCenter.ReadFile(archivedFile).courseAssignmentsList.Single().Title);
+                Assert.Empty(FileEditor_CoursesCenter.ReadFile(folder.File("Courses/Biology.xml")).courseAssignmentsList);
+            }
+        }
+
+        [Fact]
+        public void AssignmentListTakesOnlyDraggedRows()
+        {
+            using (center_Courses center = new center_Courses())
+            {
+                FlowLayoutPanel list = Ui.Get<FlowLayoutPanel>(center, "courseAssignmentListFLPanel");
+                foreach (object dragged in new object[] { new displayItemUI_CourseAssignment_v1(), "notes.txt" })
+                {
+                    DragEventArgs drag = new DragEventArgs(new DataObject(dragged), 0, 0, 0, DragDropEffects.All, DragDropEffects.None);
+                    Ui.Call(center, "courseAssignmentListFLPanel_DragEnter", list, drag);
+                    Assert.Equal(dragged is string ? DragDropEffects.None : DragDropEffects.Move, drag.Effect);
+                }
+            }
+        }
+
+        [Fact]
         public void AssignmentDeletedByItsXRegradesAndSavesTheGrade()
         {
             using (TempFolder folder = new TempFolder())

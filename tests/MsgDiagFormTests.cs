@@ -15,6 +15,12 @@ namespace MyDailyPlannerTests
                 Assert.EndsWith("See Help > Error Codes : 005.2", Ui.Get<Label>(msg, "messageLabel").Text);
                 Assert.True(Ui.Get<LinkLabel>(msg, "viewDetailsLinkLabel").Enabled);
             }
+            // A code with no details of its own still shows the exception text it is handed.
+            using (msgDiagForm msg = new msgDiagForm(0, 0, "File in use", msgButtons.OK, msgIcon.Error))
+            {
+                Assert.True(Ui.Get<LinkLabel>(msg, "viewDetailsLinkLabel").Enabled);
+                Assert.EndsWith("File in use", Ui.Get<TextBox>(msg, "errorDetailsTextBox").Text);
+            }
         }
 
         [Fact]

@@ -52,13 +52,14 @@ namespace MyDailyPlannerTests
     /// <summary>
     /// While alive, answers every modal window (msgDiagForm, MessageBox, file dialogs) that opens on
     /// this thread with the next queued result, OK once the queue is empty, and records its caption
-    /// and message.
+    /// and message. An open-file dialog gets FileToOpen typed in and Open clicked, when it is set.
     /// </summary>
     sealed class DialogAnswerer : IDisposable
     {
         readonly Queue<DialogResult> answers;
         readonly Timer timer = new Timer();
         public readonly List<string> Seen = new List<string>();
+        public string FileToOpen;
 
         public DialogAnswerer(params DialogResult[] queuedAnswers)
         {
@@ -70,6 +71,13 @@ namespace MyDailyPlannerTests
                 {
                     Control label = f.Controls.Find("messageLabel", true).FirstOrDefault();
                     Seen.Add(f.Text + " | " + (label != null ? label.Text : ""));
+                    Button open = f.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Open");
+                    if (FileToOpen != null && open != null)
+                    {
+                        f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = FileToOpen;
+                        open.PerformClick();
+                        continue;
+                    }
                     f.DialogResult = answers.Count > 0 ? answers.Dequeue() : DialogResult.OK;
                 }
             };

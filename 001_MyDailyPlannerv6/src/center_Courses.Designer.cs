@@ -579,6 +579,7 @@ namespace My_Daily_Planner_v6 {
         private List<string[]> courseList = new List<string[]>();
         private definition_CourseDetails_v1 currentCourseDetails = new definition_CourseDetails_v1();
         private List<string> categoryList = new List<string>();
+        private string currentCourseFileStr = ""; // The file the shown course was loaded from, and is saved to
 
         public center_Courses() {
             InitializeComponent();
@@ -591,6 +592,7 @@ namespace My_Daily_Planner_v6 {
 
         public void LoadCoursesCenter(int loadValueInput) {
             if (loadValueInput != 1) {
+                foreach (Control assignment in courseAssignmentListFLPanel.Controls.OfType<Control>().ToArray()) assignment.Dispose();
                 courseAssignmentListFLPanel.Controls.Clear();
             }
             PopulateCourseSelectionList();
@@ -700,8 +702,10 @@ namespace My_Daily_Planner_v6 {
         }
 
         private void ResetCourseDataDisplays() {
+            foreach (Control assignment in courseAssignmentListFLPanel.Controls.OfType<Control>().ToArray()) assignment.Dispose();
             courseAssignmentListFLPanel.Controls.Clear();
             currentCourseDetails.Clear();
+            currentCourseFileStr = "";
             categoryList.Clear();
             categoryComboBox.Items.Clear();
             courseCategoryBreakdownListView.Items.Clear();
@@ -721,7 +725,9 @@ namespace My_Daily_Planner_v6 {
             string selectedCourse = "";
             switch (loadTypeStr) {
                 case "List":
-                    var match1 = courseList.FindIndex(entry => entry[0] == courseSelectComboBox.Text);
+                    // courseList holds an entry for each combo item in the same order, so the index
+                    // tells apart courses that share a title.
+                    var match1 = courseSelectComboBox.SelectedIndex;
                     string[] selectedCourseEntry = courseList[match1];
                     string courseName1 = selectedCourseEntry[0];
                     string courseFile = selectedCourseEntry[1];
@@ -743,6 +749,7 @@ namespace My_Daily_Planner_v6 {
                     break;
             }
             if (selectedCourse != "") {
+                currentCourseFileStr = selectedCourse;
                 currentCourseDetails = FileEditor_CoursesCenter.ReadFile(selectedCourse);
                 foreach (definition_CourseDetails_v1.category category in currentCourseDetails.courseDetailsAssignmentsList) {
                     categoryList.Add(category.CatName);
@@ -759,9 +766,9 @@ namespace My_Daily_Planner_v6 {
                     try {
                         grade = Math.Round((gotPoints / totalPoints), 2) * 100;
                     } catch { }
-                    if (grade.ToString() == "NaN") {
+                    if (double.IsNaN(grade)) {
                         newAssignment.assignmentGrade = gotPoints.ToString() + "/" + totalPoints.ToString() + " (" + "0" + "%)";
-                    } else if (grade.ToString() == "Infinity") {
+                    } else if (double.IsInfinity(grade)) {
                         newAssignment.assignmentGrade = gotPoints.ToString() + "/" + totalPoints.ToString() + " (" + gotPoints.ToString() + "%)";
                     } else
                         newAssignment.assignmentGrade = gotPoints.ToString() + "/" + totalPoints.ToString() + " (" + grade.ToString() + "%)";
@@ -794,9 +801,8 @@ namespace My_Daily_Planner_v6 {
         }
 
         private void SaveCourseData() {
-            var matchIndex = courseList.FindIndex(entry => entry[0] == courseSelectComboBox.Text);
-            string[] selectedCourseEntry = courseList[matchIndex];
-            string courseFile = selectedCourseEntry[1];
+            // An archived course shows a blank selection, so the file comes from the load.
+            string courseFile = currentCourseFileStr;
 
             currentCourseDetails.courseAssignmentsList.Clear();
             foreach (displayItemUI_CourseAssignment_v1 tempAssignment1 in courseAssignmentListFLPanel.Controls) {
@@ -832,6 +838,7 @@ namespace My_Daily_Planner_v6 {
                     msgDiag1.ShowDialog();
                     msgDiag1.Dispose();
                     gradeReceivedTextBox.Focus();
+                    return;
                 }
             }
 
@@ -839,9 +846,9 @@ namespace My_Daily_Planner_v6 {
             newAssignment.assignmentCategory = categoryComboBox.Text;
             newAssignment.assignmentStatus = statusComboBox.Text;
             newAssignment.assignmentDueDate = dueDatePicker.Text;
-            if (grade.ToString() == "NaN") {
+            if (double.IsNaN(grade)) {
                 newAssignment.assignmentGrade = gradeReceivedTextBox.Text + "/" + gradeTotalTextBox.Text + " (" + "0" + "%)";
-            } else if (grade.ToString() == "Infinity") {
+            } else if (double.IsInfinity(grade)) {
                 newAssignment.assignmentGrade = gradeReceivedTextBox.Text + "/" + gradeTotalTextBox.Text + " (" + gradeReceivedTextBox.Text + "%)";
             } else
                 newAssignment.assignmentGrade = gradeReceivedTextBox.Text + "/" + gradeTotalTextBox.Text + " (" + grade.ToString() + "%)";
@@ -906,7 +913,8 @@ namespace My_Daily_Planner_v6 {
         }
 
         private void courseAssignmentListFLPanel_DragEnter(object sender, DragEventArgs e) {
-            e.Effect = DragDropEffects.Move;
+            // Only a dragged assignment row can be dropped; files and text are refused.
+            e.Effect = e.Data.GetDataPresent(typeof(displayItemUI_CourseAssignment_v1)) ? DragDropEffects.Move : DragDropEffects.None;
         }
 
         private void showDetailsCreateAssignmentButton_Click(object sender, EventArgs e) {

@@ -220,6 +220,7 @@ namespace My_Daily_Planner_v6 {
 
         private void UpdateHomeTasksUI() {
             //Dispose of control and create new list controls
+            foreach (Control oldTextBox in display_TasksCenterFLPanel.Controls.OfType<Control>().ToArray()) { Font oldFont = oldTextBox.Font; oldTextBox.Dispose(); oldFont.Dispose(); }
             display_TasksCenterFLPanel.Controls.Clear();
             foreach (definition_Task_v1 curHomeTask in homeTasksList) {
                 //Create a textbox and add task description into text
@@ -276,6 +277,7 @@ namespace My_Daily_Planner_v6 {
 
         private void UpdateHomeMeetingsUI() {
             //Dispose of control and create new list controls
+            foreach (Control oldTextBox in display_MeetingsCenterFLPanel.Controls.OfType<Control>().ToArray()) { Font oldFont = oldTextBox.Font; oldTextBox.Dispose(); oldFont.Dispose(); }
             display_MeetingsCenterFLPanel.Controls.Clear();
             foreach (definition_Meeting_v1 curMeeting in homeMeetingsList) {
                 //Create a textbox and add meeting description into text
@@ -299,6 +301,7 @@ namespace My_Daily_Planner_v6 {
 
         private void UpdateHomeCoursesUI() {
             //Dispose of control and create new list controls
+            foreach (Control oldTextBox in display_CoursesCenterFLPanel.Controls.OfType<Control>().ToArray()) { Font oldFont = oldTextBox.Font; oldTextBox.Dispose(); oldFont.Dispose(); }
             display_CoursesCenterFLPanel.Controls.Clear();
             foreach (definition_CourseDetails_v1 curCourse in homeCoursesList) {
                 //Create a textbox and add course description into text

@@ -53,6 +53,7 @@ namespace My_Daily_Planner_v6
             {
                 // Any value other than 1 empties the panel before loading, so entries are
                 // replaced. With 1 the file's meetings are appended after the ones already shown.
+                foreach (Control meeting in MeetingsFLPanel.Controls.OfType<Control>().ToArray()) meeting.Dispose();
                 MeetingsFLPanel.Controls.Clear();
             }
 
@@ -346,6 +347,7 @@ namespace My_Daily_Planner_v6
                     if (allControls.meetingCompl)
                     {
                         MeetingsFLPanel.Controls.Remove(allControls);
+                        allControls.Dispose();
                         // Removing the control moves the next one down into index i, and stepping
                         // i back keeps that control from being skipped.
                         i--;

@@ -240,6 +240,7 @@ namespace My_Daily_Planner_v6
             folderBD.ShowNewFolderButton = true;
 
             DialogResult result = folderBD.ShowDialog();
+            folderBD.Dispose();
 
             //Check if statement for a valid folder location
             if (result == DialogResult.OK)
@@ -251,7 +252,7 @@ namespace My_Daily_Planner_v6
         /// <summary>
         /// Reads FirstReadList.txt from the chosen folder, expecting the EULA marker on line 0, the
         /// user name on line 1 and the data folder path on line 2. A file with fewer than three
-        /// lines throws IndexOutOfRangeException.
+        /// lines is taken as missing.
         /// </summary>
         private void selectFolderButton_Click(object sender, EventArgs e)
         {
@@ -264,7 +265,7 @@ namespace My_Daily_Planner_v6
             bool FirstReadListExists = false;
 
             //This checks for the selected ProgramData directory - FirstReadList.txt
-            if (File.Exists(FirstReadListPlusFile) == true)
+            if (File.Exists(FirstReadListPlusFile) == true && File.ReadAllLines(FirstReadListPlusFile).Length >= 3)
             {
                 //If the file exists, read the data and validate it. 
                 string[] FirstReadListValue = File.ReadAllLines(FirstReadListPlusFile);

@@ -302,7 +302,8 @@ namespace My_Daily_Planner_v6
 
         private void TasksFLPanel_DragEnter(object sender, DragEventArgs e)
         {
-            e.Effect = DragDropEffects.Move;
+            // Only a dragged task row can be dropped; files and text are refused.
+            e.Effect = e.Data.GetDataPresent(typeof(displayItemUI_Task_v2)) ? DragDropEffects.Move : DragDropEffects.None;
         }
 
         /// <summary>

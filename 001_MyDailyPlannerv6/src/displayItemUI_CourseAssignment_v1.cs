@@ -20,14 +20,20 @@ namespace My_Daily_Planner_v6
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>
-        /// Disposes the container when disposing is true. The base Panel then disposes any child
-        /// controls still attached, which includes the editors only while editing is open.
+        /// Disposes the container, the shared menu and the editors, which are detached from the
+        /// row whenever editing is closed.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                clipboardMenuStrip.Dispose();
+                assignmentTitleTextBox.Dispose(); categoryComboBox.Dispose(); statusComboBox.Dispose();
+                dueDateDTPicker.Dispose(); gradeReceivedTextBox.Dispose(); gradeTotalTextBox.Dispose();
             }
 
             base.Dispose(disposing);
@@ -350,17 +356,18 @@ namespace My_Daily_Planner_v6
                         gradeInputDiag.ShowDialog();
                         gradeInputDiag.Dispose();
                         gradeReceivedTextBox.Focus();
+                        // The editor stays open with the entry, and nothing is stored.
+                        return;
                     }
                 }
 
                 // 0/0 yields NaN and is shown as 0%. A nonzero grade over a total of 0 yields
-                // Infinity and is shown with the received value as the percent. These checks
-                // compare the default ToString output of the double.
-                if (gradeDblPercent.ToString() == "NaN")
+                // an infinity and is shown with the received value as the percent.
+                if (double.IsNaN(gradeDblPercent))
                 {
                     assignmentGrade = gradeReceivedTextBox.Text + "/" + gradeTotalTextBox.Text + " (" + 0 + "%)";
                 }
-                else if (gradeDblPercent.ToString() == "Infinity")
+                else if (double.IsInfinity(gradeDblPercent))
                 {
                     assignmentGrade = gradeReceivedTextBox.Text + "/" + gradeTotalTextBox.Text + 
                                       " (" + gradeReceivedTextBox.Text + "%)";
@@ -370,8 +377,6 @@ namespace My_Daily_Planner_v6
                     assignmentGrade = gradeReceivedTextBox.Text + "/" + gradeTotalTextBox.Text + " (" + gradeDblPercent.ToString() + "%)";
                 }
 
-                // These values are stored even after a parse failure. In that case they hold
-                // whatever was parsed before the exception, possibly only the received value.
                 assignmentGradeVals = new Double[2] { gradeDblReceived, gradeDblOutOf };
 
                 // Raise DataModified event
@@ -436,20 +441,19 @@ namespace My_Daily_Planner_v6
 
             // Category
             categoryComboBox.FlatStyle = FlatStyle.Standard;
-            // The text is set before the list is cleared and refilled. With a read-only drop-down,
-            // the shown selection depends on the items present at that moment.
-            categoryComboBox.Text = assignmentCategory;
             categoryComboBox.DropDownStyle = ComboBoxStyle.DropDownList; // Read-only combobox
             categoryComboBox.Anchor = AnchorStyles.Top | AnchorStyles.Left;
             categoryComboBox.Size = new Size(93, 23);
             categoryComboBox.Location = new Point(assignmentTitleTextBox.Location.X + assignmentTitleTextBox.Width + 4, singleLevelHeightInt + 1);
             categoryComboBox.Items.Clear();
             categoryComboBox.Items.AddRange(assignmentCategories);
+            // The text is set after the list is refilled, since clearing the list clears the
+            // selection; with a read-only drop-down it selects the matching item.
+            categoryComboBox.Text = assignmentCategory;
             categoryComboBox.ContextMenuStrip = clipboardMenuStrip;
 
             // Status
             statusComboBox.FlatStyle = FlatStyle.Standard;
-            statusComboBox.Text = assignmentStatus;
             statusComboBox.Anchor = AnchorStyles.Top | AnchorStyles.Left;
             statusComboBox.Size = new Size(93, 23);
             statusComboBox.Location = new Point(categoryComboBox.Location.X + categoryComboBox.Width + 4, singleLevelHeightInt + 1);
@@ -457,6 +461,7 @@ namespace My_Daily_Planner_v6
             // The empty first item lets the status be cleared. Because this list is editable,
             // values outside it can still be typed.
             statusComboBox.Items.AddRange(new object[] { "", "Not Started", "In Progress", "Completed", "Turned In", "Graded", "Other"});
+            statusComboBox.Text = assignmentStatus;
             statusComboBox.ContextMenuStrip = clipboardMenuStrip;
 
             // Due date
@@ -469,8 +474,8 @@ namespace My_Daily_Planner_v6
 
             // Grade (received)
             gradeReceivedTextBox.BorderStyle = BorderStyle.FixedSingle;
-            // Shows the stored numbers, not the grade string. After a blank or failed entry, both
-            // boxes show 0.
+            // Shows the stored numbers, not the grade string. After a blank entry, both boxes
+            // show 0.
             gradeReceivedTextBox.Text = assignmentGradeVals[0].ToString();
             gradeReceivedTextBox.Anchor = AnchorStyles.Top | AnchorStyles.Left;
             gradeReceivedTextBox.Size = new Size(36, 23);
@@ -808,7 +813,6 @@ namespace My_Daily_Planner_v6
             displayStringFormat.Trimming = StringTrimming.EllipsisWord;
 
             // Fill the control with the designated back color
-            mainGraphics = CreateGraphics();
             Rectangle topBackGroundPaneRect = new Rectangle(new Point(0, 0), new Size(this.Width, this.Height));
             SolidBrush backgroundPaneSB = new SolidBrush(Color.Gainsboro);
             mainGraphics.FillRectangle(backgroundPaneSB, topBackGroundPaneRect);
@@ -820,14 +824,12 @@ namespace My_Daily_Planner_v6
             mainGraphics.DrawString(assignmentGrade, Font, Brushes.Black, gradeRctF, displayStringFormat);
 
             backgroundPaneSB.Dispose();
-            mainGraphics.Dispose();
+            displayStringFormat.Dispose();
         }
 
         public void Graphics_CreateFocusedBorder(Graphics borderGraphics)
         {
-            // Draws on a new surface. A 2-pixel pen centered on the edge shows only about one
-            // pixel inside the control.
-            borderGraphics = CreateGraphics();
+            // A 2-pixel pen centered on the edge shows only about one pixel inside the control.
 
             // Rectangle
             Rectangle controlBorderRect = new Rectangle(new Point(0, 0), new Size(this.Width, this.Height));
@@ -839,7 +841,6 @@ namespace My_Daily_Planner_v6
             borderGraphics.DrawRectangle(borderBlackPen, controlBorderRect);
 
             borderBlackPen.Dispose();
-            borderGraphics.Dispose();
         }
 
         /// <summary>
@@ -848,7 +849,6 @@ namespace My_Daily_Planner_v6
         /// </summary>
         public void Graphics_CreateEditButton(Graphics editButtonGraphics, Color buttonBackColor)
         {
-            editButtonGraphics = CreateGraphics();
             editButtonGraphics.SmoothingMode = SmoothingMode.AntiAlias;
 
             Size buttonSize = new Size(19, 19);
@@ -870,7 +870,6 @@ namespace My_Daily_Planner_v6
 
             borderPen.Dispose();
             bgSB.Dispose();
-            editButtonGraphics.Dispose();
         }
 
         /// <summary>
@@ -879,7 +878,6 @@ namespace My_Daily_Planner_v6
         /// </summary>
         public void Graphics_CreateButton(Graphics buttonGraphics, Size finalButtonSize, Point buttonLocationPoint, Image buttonImage)
         {
-            buttonGraphics = CreateGraphics();
             buttonGraphics.SmoothingMode = SmoothingMode.AntiAlias;
 
             Size buttonSize = new Size(finalButtonSize.Width - 1, finalButtonSize.Height - 1);
@@ -896,7 +894,6 @@ namespace My_Daily_Planner_v6
 
             bgSB.Dispose();
             borderPen.Dispose();
-            buttonGraphics.Dispose();
         }
         #endregion
     }

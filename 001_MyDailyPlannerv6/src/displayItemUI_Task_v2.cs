@@ -714,21 +714,25 @@ namespace My_Daily_Planner_v6
                 System.Drawing.Image PencilField = My_Daily_Planner_v6.Properties.Resources.PencilField16;
                 System.Drawing.Size tempContSizeName = new System.Drawing.Size(20, 20);
                 Graphics_CreateButton(e.Graphics, tempContSizeName, new System.Drawing.Point(leftPoint, 3), PencilField);
+                PencilField.Dispose();
 
                 leftPoint = this.Width - 8 - 60 - 10;
                 System.Drawing.Image SwitchArrowDn16 = My_Daily_Planner_v6.Properties.Resources.SwitchArrowDn16;
                 tempContSizeName = new System.Drawing.Size(20, 20);
                 Graphics_CreateButton(e.Graphics, tempContSizeName, new System.Drawing.Point(leftPoint, 3), SwitchArrowDn16);
+                SwitchArrowDn16.Dispose();
 
                 System.Drawing.Image SwitchArrowUp16 = My_Daily_Planner_v6.Properties.Resources.SwitchArrowUp16;
                 leftPoint = this.Width - 8 - 80 - 15;
                 tempContSizeName = new System.Drawing.Size(20, 20);
                 Graphics_CreateButton(e.Graphics, tempContSizeName, new System.Drawing.Point(leftPoint, 3), SwitchArrowUp16);
+                SwitchArrowUp16.Dispose();
 
                 System.Drawing.Image X16 = My_Daily_Planner_v6.Properties.Resources.X16;
                 leftPoint = this.Width - 8 - 100 - 20;
                 tempContSizeName = new System.Drawing.Size(20, 20);
                 Graphics_CreateButton(e.Graphics, tempContSizeName, new System.Drawing.Point(leftPoint, 3), X16);
+                X16.Dispose();
 
             }
 
@@ -743,6 +747,7 @@ namespace My_Daily_Planner_v6
                 Graphics_CreateButton(e.Graphics, tempContSizeName,
                     new System.Drawing.Point(this.Width - 8 - 19, 28),
                     Finish16);
+                Finish16.Dispose();
 
             }
 
@@ -753,6 +758,7 @@ namespace My_Daily_Planner_v6
                 Graphics_CreateButton(e.Graphics, tempContSizeName,
                     new System.Drawing.Point(this.Width - 8 - 19 - 4 - 19, 28),
                     Prohibition16);
+                Prohibition16.Dispose();
             }
 
             #endregion
@@ -769,9 +775,8 @@ namespace My_Daily_Planner_v6
         #endregion
 
         /// <summary>
-        /// Maps the importance text to a colour, fills the row and draws three text columns. It
-        /// draws through its own CreateGraphics surface, so the passed Graphics is neither used nor
-        /// disposed.
+        /// Maps the importance text to a colour, fills the row and draws three text columns on
+        /// the passed Graphics, which it does not dispose.
         /// </summary>
         public void Graphics_CreateControlUI( Graphics mainGraphics )
         {
@@ -872,7 +877,6 @@ namespace My_Daily_Planner_v6
             // column.
             drawingStringFormat.Trimming = StringTrimming.EllipsisWord;
 
-            mainGraphics = this.CreateGraphics();
             Rectangle tempRectFillBack = new Rectangle(new Point(0, 0), new Size(this.Width, this.Height));
             SolidBrush tempBrushFillBack = new SolidBrush(importanceColor);
 
@@ -883,7 +887,7 @@ namespace My_Daily_Planner_v6
             mainGraphics.DrawString(this.taskSubject, this.Font, Brushes.Black, textArea1, drawingStringFormat);
 
             tempBrushFillBack.Dispose();
-            mainGraphics.Dispose();
+            drawingStringFormat.Dispose();
 
         }
 
@@ -894,13 +898,11 @@ namespace My_Daily_Planner_v6
         public void Graphics_CreateFocusedBorder( Graphics borderGraphics )
         {
 
-            borderGraphics = this.CreateGraphics();
             Rectangle tempRect1 = new Rectangle(new Point(0, 0), new Size(this.Width, this.Height));
             Pen DashPen = new Pen(Brushes.Black, 2);
             borderGraphics.DrawRectangle(DashPen, tempRect1);
 
             DashPen.Dispose();
-            borderGraphics.Dispose();
 
         }
 
@@ -910,7 +912,6 @@ namespace My_Daily_Planner_v6
         /// </summary>
         public void Graphics_CreateEditButton( Graphics editButtonGraphics , Color buttonBackColor)
         {
-            editButtonGraphics = this.CreateGraphics();
             editButtonGraphics.SmoothingMode = SmoothingMode.AntiAlias;
 
             #region "Edit Button Graphics"
@@ -925,11 +926,12 @@ namespace My_Daily_Planner_v6
 
             editButtonGraphics.FillRectangle(tempContBrush, tempContRect);
             editButtonGraphics.DrawRectangle(tempContPen, tempContRect);
-            editButtonGraphics.DrawImageUnscaled(My_Daily_Planner_v6.Properties.Resources.Gear16, tempContPointOffset);
+            Image Gear16 = My_Daily_Planner_v6.Properties.Resources.Gear16;
+            editButtonGraphics.DrawImageUnscaled(Gear16, tempContPointOffset);
 
+            Gear16.Dispose();
             tempContPen.Dispose();
             tempContBrush.Dispose();
-            editButtonGraphics.Dispose();
             #endregion
         }
 
@@ -939,7 +941,6 @@ namespace My_Daily_Planner_v6
         /// </summary>
         public void Graphics_CreateButton( Graphics buttonGraphics , Size finalButtonSize , Point buttonLocationPoint , Image buttonImage )
         {
-            buttonGraphics = this.CreateGraphics();
             buttonGraphics.SmoothingMode = SmoothingMode.AntiAlias;
 
             #region "Create Button Graphics"
@@ -957,7 +958,6 @@ namespace My_Daily_Planner_v6
 
             tempContBrushName.Dispose();
             tempContPenName.Dispose();
-            buttonGraphics.Dispose();
             #endregion
         }
 
@@ -972,7 +972,8 @@ namespace My_Daily_Planner_v6
         private System.ComponentModel.IContainer components = null;
 
         /// <summary> 
-        /// Clean up any resources being used.
+        /// Clean up any resources being used, the shared menu and the editors, which are
+        /// detached whenever editing is closed, among them.
         /// </summary>
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
@@ -980,6 +981,11 @@ namespace My_Daily_Planner_v6
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                clipboardMenuStrip.Dispose();
+                taskDescriptionTextBox.Dispose(); taskDueDateTextBox.Dispose(); taskSubjectComboBox.Dispose(); taskImportanceComboBox.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -63,9 +63,9 @@ namespace My_Daily_Planner_v6
 
         /// <summary>
         /// Same lookup as the four-argument code constructor, but the exception text is always
-        /// appended to the details. The link still depends only on the table details, so for codes
-        /// with empty details (0, 3 and any unlisted code) it stays disabled whatever exceptionStr
-        /// holds.
+        /// appended to the details. The link is enabled when the table details or the exception
+        /// text hold something, so codes with empty details (0, 3 and any unlisted code) still
+        /// show the exception.
         /// </summary>
         public msgDiagForm(int errorCodeMajorInt, int errorCodeMinorInt, string exceptionStr, msgButtons messageButtons, msgIcon messageIcon)
         { // This constructor receives a exception string and appends it to the existing errorCodeDatabase details string
@@ -93,8 +93,8 @@ namespace My_Daily_Planner_v6
             // Setup the icon display
             SetDialogIcon(messageIcon);
 
-            // Enable the details expander button if the error database has something in it
-            if (detailsStr != "") { viewDetailsLinkLabel.Enabled = true; }
+            // Enable the details expander button if the error database or the exception has something in it
+            if (detailsStr != "" || exceptionStr != "") { viewDetailsLinkLabel.Enabled = true; }
 
         }
 

@@ -132,6 +132,7 @@ namespace My_Daily_Planner_v6
 
                 // Start the process
                 process.Start();
+                process.Dispose();
             } // END TRY
             catch (Exception Msg)
             {
@@ -167,7 +168,15 @@ namespace My_Daily_Planner_v6
             // Close and dispose of form
             msgDialog.Dispose();
 
-            if (msgDiagResult == DialogResult.Yes)
+            if (msgDiagResult == DialogResult.Yes && !Directory.Exists(newPathTextBox.Text))
+            {
+                // A blank or missing folder would leave every data file missing, so the path stays.
+                msgDiagForm pathDialog = new msgDiagForm("Specified path does not exist. Please enter a new one.", "Path Error",
+                                                         msgButtons.OK, msgIcon.Exclamation);
+                pathDialog.ShowDialog();
+                pathDialog.Dispose();
+            }
+            else if (msgDiagResult == DialogResult.Yes)
             {
                 // The new path is taken from the text box as it stands, whether it was typed,
                 // pasted or picked with Browse. The current path box is then filled from the

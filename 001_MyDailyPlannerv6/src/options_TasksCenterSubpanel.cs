@@ -69,6 +69,9 @@ namespace My_Daily_Planner_v6
         #region Load and Save Setting Data
         private void LoadTasksSettingsData()
         {
+            // The list box is emptied first, so a reload after a path change shows only the new
+            // file's subjects.
+            this.SubjectListBox.Items.Clear();
             try
             {
                 string loadLine;
@@ -78,7 +81,6 @@ namespace My_Daily_Planner_v6
                     new StreamReader(Properties.Settings.Default.ProgramInfo_FolderPath +
                     @"\My Daily Planner Data - SubjectsList.txt"))
                 {
-                    // Lines are appended to the items already in the list box.
                     while ((loadLine = tasksData.ReadLine()) != null)
                     {
                         this.SubjectListBox.Items.Add(loadLine);

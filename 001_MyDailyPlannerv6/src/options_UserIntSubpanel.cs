@@ -305,7 +305,7 @@ namespace My_Daily_Planner_v6
             ColorDialog colorDialog1 = new ColorDialog();
             colorDialog1.SolidColorOnly = true;
             colorDialog1.FullOpen = true;
-            colorDialog1.Color = Properties.Settings.Default.CustomThemeColor2;
+            colorDialog1.Color = Properties.Settings.Default.CustomThemeColorText;
 
             DialogResult themeColorResult = colorDialog1.ShowDialog();
             if (themeColorResult == DialogResult.OK)
@@ -337,10 +337,11 @@ namespace My_Daily_Planner_v6
         private void resetWindowLocationButton_Click(object sender, EventArgs e)
         {
             Size formSize = Form.ActiveForm.Size;
-            // The center comes from the bounds of the screen that holds this control. For example,
-            // on 1920x1080 with a 766x428 form, the location is (960-383, 540-214) = (577, 326).
-            int centerScreenPosX = Screen.GetBounds(this).Width / 2;
-            int centerScreenPosY = Screen.GetBounds(this).Height / 2;
+            // The center comes from the bounds of the screen that holds this control, offset by
+            // where that screen starts. For example, on a 1920x1080 screen at (0, 0) with a
+            // 766x428 form, the location is (960-383, 540-214) = (577, 326).
+            int centerScreenPosX = Screen.GetBounds(this).X + Screen.GetBounds(this).Width / 2;
+            int centerScreenPosY = Screen.GetBounds(this).Y + Screen.GetBounds(this).Height / 2;
             
             int newFormLocationX = centerScreenPosX - (formSize.Width / 2);
             int newFormLocationY = centerScreenPosY - (formSize.Height / 2);
