@@ -838,6 +838,7 @@ namespace My_Daily_Planner_v6 {
                     msgDiag1.ShowDialog();
                     msgDiag1.Dispose();
                     gradeReceivedTextBox.Focus();
+                    newAssignment.Dispose();
                     return;
                 }
             }
