@@ -46,7 +46,7 @@ namespace My_Daily_Planner_v6
                     definition_CourseDetails_v1.category tempCategory = new definition_CourseDetails_v1.category();
                     tempCategory.CatName = node.SelectSingleNode(".//CatName").InnerText;
                     tempCategory.Weight = node.SelectSingleNode(".//Weight").InnerText;
-                    courseDetails.courseDetailsAssignmentsList.Add(tempCategory);
+                    courseDetails.courseDetailsCategoryList.Add(tempCategory);
                 }
                 foreach (XmlNode node in courseXML.SelectNodes(".//assignment"))
                 {
@@ -117,7 +117,7 @@ namespace My_Daily_Planner_v6
                         xmlWriter.WriteElementString("Percent", gradeItem.Percent);
                         xmlWriter.WriteEndElement();
                     }
-                    foreach (definition_CourseDetails_v1.category categoryItem in courseDetails.courseDetailsAssignmentsList)
+                    foreach (definition_CourseDetails_v1.category categoryItem in courseDetails.courseDetailsCategoryList)
                     {
                         xmlWriter.WriteStartElement("category");
                         xmlWriter.WriteElementString("CatName", categoryItem.CatName);

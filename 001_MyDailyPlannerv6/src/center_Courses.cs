@@ -751,7 +751,7 @@ namespace My_Daily_Planner_v6 {
             if (selectedCourse != "") {
                 currentCourseFileStr = selectedCourse;
                 currentCourseDetails = FileEditor_CoursesCenter.ReadFile(selectedCourse);
-                foreach (definition_CourseDetails_v1.category category in currentCourseDetails.courseDetailsAssignmentsList) {
+                foreach (definition_CourseDetails_v1.category category in currentCourseDetails.courseDetailsCategoryList) {
                     categoryList.Add(category.CatName);
                 }
                 foreach (definition_CourseDetails_v1.assignment assignment in currentCourseDetails.courseAssignmentsList) {
@@ -781,7 +781,7 @@ namespace My_Daily_Planner_v6 {
                     newAssignment.DataModified += new EventHandler(AssignmentModifiedUpdate);
                     courseAssignmentListFLPanel.Controls.Add(newAssignment);
                 }
-                foreach (definition_CourseDetails_v1.category entry in currentCourseDetails.courseDetailsAssignmentsList) {
+                foreach (definition_CourseDetails_v1.category entry in currentCourseDetails.courseDetailsCategoryList) {
                     categoryComboBox.Items.Add(entry.CatName);
                 }
                 detailsInstructorLabel.Text = currentCourseDetails.courseDetailsStrut.courseInstructor;
@@ -954,9 +954,9 @@ namespace My_Daily_Planner_v6 {
             courseCategoryBreakdownListView.Items.Clear();
             courseLetterGradeBreakdownListView.Items.Clear();
 
-            double[] categoryGradeList = new double[currentCourseDetails.courseDetailsAssignmentsList.Count];
+            double[] categoryGradeList = new double[currentCourseDetails.courseDetailsCategoryList.Count];
             int tempCount = 0;
-            foreach (definition_CourseDetails_v1.category category in currentCourseDetails.courseDetailsAssignmentsList) {
+            foreach (definition_CourseDetails_v1.category category in currentCourseDetails.courseDetailsCategoryList) {
                 string tempName = category.CatName;
                 string tempWeightStr = category.Weight;
                 double tempWeightVal = Convert.ToDouble(tempWeightStr);

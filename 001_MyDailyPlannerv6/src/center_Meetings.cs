@@ -100,9 +100,9 @@ namespace My_Daily_Planner_v6
             {
                 // A missing or unreadable file lands here as well, so on first run, before any
                 // save, the user sees this error and the panel is left empty or partly filled.
-                msgDiagForm msgDiagTest = new msgDiagForm(7, 4, msgButtons.OK, msgIcon.Error);
-                msgDiagTest.ShowDialog();
-                msgDiagTest.Dispose();
+                msgDiagForm msgLoadErrorDiag = new msgDiagForm(7, 4, msgButtons.OK, msgIcon.Error);
+                msgLoadErrorDiag.ShowDialog();
+                msgLoadErrorDiag.Dispose();
             }
         }
 
@@ -207,9 +207,9 @@ namespace My_Daily_Planner_v6
             }
             catch
             {
-                msgDiagForm msgDiagTest = new msgDiagForm(8, 4, msgButtons.OK, msgIcon.Error);
-                msgDiagTest.ShowDialog();
-                msgDiagTest.Dispose();
+                msgDiagForm msgSaveErrorDiag = new msgDiagForm(8, 4, msgButtons.OK, msgIcon.Error);
+                msgSaveErrorDiag.ShowDialog();
+                msgSaveErrorDiag.Dispose();
             }
         }
 

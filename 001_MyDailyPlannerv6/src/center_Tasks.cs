@@ -102,9 +102,9 @@ namespace My_Daily_Planner_v6
             }
             catch
             {
-                msgDiagForm msgDiagTest = new msgDiagForm(7, 21, msgButtons.OK, msgIcon.Error);
-                msgDiagTest.ShowDialog();
-                msgDiagTest.Dispose();
+                msgDiagForm msgLoadErrorDiag = new msgDiagForm(7, 21, msgButtons.OK, msgIcon.Error);
+                msgLoadErrorDiag.ShowDialog();
+                msgLoadErrorDiag.Dispose();
             }
         }
 
@@ -226,9 +226,9 @@ namespace My_Daily_Planner_v6
             }
             catch
             {
-                msgDiagForm msgDiagTest = new msgDiagForm(8, 4, msgButtons.OK, msgIcon.Error);
-                msgDiagTest.ShowDialog();
-                msgDiagTest.Dispose();
+                msgDiagForm msgSaveErrorDiag = new msgDiagForm(8, 4, msgButtons.OK, msgIcon.Error);
+                msgSaveErrorDiag.ShowDialog();
+                msgSaveErrorDiag.Dispose();
             }
         }
 

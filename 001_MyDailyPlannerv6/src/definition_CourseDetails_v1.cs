@@ -10,7 +10,7 @@ namespace My_Daily_Planner_v6
         public courseDetails courseDetailsStrut = new courseDetails();
         public courseStatus courseStatusStrut = new courseStatus();
         public List<gradeBreak> courseDetailsGradingList = new List<gradeBreak>();
-        public List<category> courseDetailsAssignmentsList = new List<category>();
+        public List<category> courseDetailsCategoryList = new List<category>();
         public List<assignment> courseAssignmentsList = new List<assignment>();
 
         /// <summary>
@@ -65,7 +65,7 @@ namespace My_Daily_Planner_v6
             this.courseStatusStrut.Clear();
 
             this.courseDetailsGradingList.Clear();
-            this.courseDetailsAssignmentsList.Clear();
+            this.courseDetailsCategoryList.Clear();
             this.courseAssignmentsList.Clear();
         }
     }

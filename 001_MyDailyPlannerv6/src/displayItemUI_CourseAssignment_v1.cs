@@ -500,9 +500,7 @@ namespace My_Daily_Planner_v6
         }
 
         /// <summary>
-        /// This requires the parent to be a FlowLayoutPanel, otherwise the cast throws. Despite the
-        /// names, nextControl is the one at the lower index and previousControl the one at the
-        /// higher index.
+        /// This requires the parent to be a FlowLayoutPanel, otherwise the cast throws.
         /// </summary>
         private void MoveControlUpDown(string upDownStr)
         {
@@ -511,20 +509,20 @@ namespace My_Daily_Planner_v6
             Control.ControlCollection flpControlCollection = ((FlowLayoutPanel)this.Parent).Controls;
 
             // Get nearby controls
-            Control nextControl = null; // Preset as null to properly implement if-statements
+            Control upControl = null; // Preset as null to properly implement if-statements
             // At index 0 there is nothing above, so "Up" does nothing.
-            if ((controlIndex - 1) > -1) { nextControl = flpControlCollection[controlIndex - 1]; } // Get previous control so we can move it down
-            Control previousControl = null; // Preset as null to properly implement if-statements
+            if ((controlIndex - 1) > -1) { upControl = flpControlCollection[controlIndex - 1]; } // Get previous control so we can move it down
+            Control downControl = null; // Preset as null to properly implement if-statements
             // At the last index there is nothing below, so "Down" does nothing.
-            if ((controlIndex + 1) < flpControlCollection.Count) { previousControl = flpControlCollection[controlIndex + 1]; } // Get next control so we can move it up
+            if ((controlIndex + 1) < flpControlCollection.Count) { downControl = flpControlCollection[controlIndex + 1]; } // Get next control so we can move it up
 
             switch (upDownStr)
             {
                 case "Down":
-                    if (previousControl != null)
+                    if (downControl != null)
                     {
                         // Switch indexes
-                        flpControlCollection.SetChildIndex(previousControl, controlIndex);
+                        flpControlCollection.SetChildIndex(downControl, controlIndex);
                         flpControlCollection.SetChildIndex(this, controlIndex + 1);
 
                         // Move DOWN cursor location by one control's height block
@@ -536,10 +534,10 @@ namespace My_Daily_Planner_v6
                     }
                     break;
                 case "Up":
-                    if (nextControl != null)
+                    if (upControl != null)
                     {
                         // Switch indexes
-                        flpControlCollection.SetChildIndex(nextControl, controlIndex);
+                        flpControlCollection.SetChildIndex(upControl, controlIndex);
                         flpControlCollection.SetChildIndex(this, controlIndex - 1);
 
                         // Move UP cursor location by one control's height block

@@ -816,57 +816,51 @@ namespace My_Daily_Planner_v6
             this.taskCompleteCheckBox.BackColor = importanceColor;
 
             // Now create where the text boxes for the Task Description, Task Date, and Task Subject will will go.
-            int tempBottomRight = this.Width;
 
             // Calculate fonts
             int baseFontSize = Convert.ToInt32(this.Font.GetHeight());
 
-            // Calculate vertical lines
-            int vidxTop1 = this.singleLevelHeightInt / 2 - baseFontSize / 2;
+            // Calculate the text top
+            int textTopInt = this.singleLevelHeightInt / 2 - baseFontSize / 2;
 
-            // Calculate horizontal lines.
-            int vidxLeft1 = tempBottomRight - 7 - 20 - 8;
+            // Calculate the subject column.
+            int textRightEdgeInt = this.Width - 7 - 20 - 8;
             // Subject column starts at Width-150 and is 115 wide. With Width 600 it covers 450 to
             // 565, clear of the gear at 573. Text top is 13 minus half the font height; a 16 px
             // font gives 5.
-            int vidxRight1 = 115;
-            int vidxWidth1 = vidxLeft1 - vidxRight1;
+            int subjectWidthInt = 115;
+            int subjectLeftInt = textRightEdgeInt - subjectWidthInt;
 
             // Create the rectangle and points
-            Point tempPoint1 = new Point(vidxWidth1, vidxTop1);
-            Rectangle tempRect1 = new Rectangle(tempPoint1, new Size(vidxRight1, this.FontHeight));
+            Point tempPoint1 = new Point(subjectLeftInt, textTopInt);
 
-            RectangleF textArea1 = new RectangleF(tempPoint1, new SizeF(vidxRight1, this.Height - 6));
-
+            RectangleF subjectTextArea = new RectangleF(tempPoint1, new SizeF(subjectWidthInt, this.Height - 6));
 
 
-            // Calculate horizontal lines.
-            int sidxLeft1 = 124;
+
+            // Calculate the due date column.
+            int dueDateWidthInt = 124;
             // Due date column is 124 wide, ending where the subject begins. With Width 600 it
             // covers 326 to 450.
-            int sidxRight1 = vidxWidth1 - sidxLeft1;
-            int sidxWidth1 = sidxLeft1;
+            int dueDateLeftInt = subjectLeftInt - dueDateWidthInt;
 
             // Create the rectangle and points
-            Point tempPoint2 = new Point(sidxRight1, vidxTop1);
-            Rectangle tempRect2 = new Rectangle(tempPoint2, new Size(sidxLeft1, this.FontHeight));
+            Point tempPoint2 = new Point(dueDateLeftInt, textTopInt);
 
-            RectangleF textArea2 = new RectangleF(tempPoint2, new SizeF(sidxLeft1, this.Height - 6));
-
+            RectangleF dueDateTextArea = new RectangleF(tempPoint2, new SizeF(dueDateWidthInt, this.Height - 6));
 
 
-            // Calculate horizontal lines.
-            int hidxLeft1 = 20;
+
+            // Calculate the description column.
+            int descriptionLeftInt = 20;
             // Description runs from x 20, after the check box, to the due date column. Its width
             // is Width-294, so it needs a row wider than 294 px.
-            int hidxRight1 = sidxRight1 - hidxLeft1;
-            int hidxWidth1 = hidxRight1;
+            int descriptionWidthInt = dueDateLeftInt - descriptionLeftInt;
 
             // Create the rectangle and points
-            Point tempPoint3 = new Point(hidxLeft1, vidxTop1);
-            Rectangle tempRect3 = new Rectangle(tempPoint3, new Size(hidxRight1, this.FontHeight));
+            Point tempPoint3 = new Point(descriptionLeftInt, textTopInt);
 
-            RectangleF textArea3 = new RectangleF(tempPoint3, new SizeF(hidxRight1, this.Height - 6));
+            RectangleF descriptionTextArea = new RectangleF(tempPoint3, new SizeF(descriptionWidthInt, this.Height - 6));
 
 
             // Create string alignment rules here.
@@ -882,9 +876,9 @@ namespace My_Daily_Planner_v6
 
             mainGraphics.FillRectangle(tempBrushFillBack, tempRectFillBack);
 
-            mainGraphics.DrawString(this.taskDescription, this.Font, Brushes.Black, textArea3, drawingStringFormat);
-            mainGraphics.DrawString(this.taskDueDate, this.Font, Brushes.Black, textArea2, drawingStringFormat);
-            mainGraphics.DrawString(this.taskSubject, this.Font, Brushes.Black, textArea1, drawingStringFormat);
+            mainGraphics.DrawString(this.taskDescription, this.Font, Brushes.Black, descriptionTextArea, drawingStringFormat);
+            mainGraphics.DrawString(this.taskDueDate, this.Font, Brushes.Black, dueDateTextArea, drawingStringFormat);
+            mainGraphics.DrawString(this.taskSubject, this.Font, Brushes.Black, subjectTextArea, drawingStringFormat);
 
             tempBrushFillBack.Dispose();
             drawingStringFormat.Dispose();
@@ -899,10 +893,10 @@ namespace My_Daily_Planner_v6
         {
 
             Rectangle tempRect1 = new Rectangle(new Point(0, 0), new Size(this.Width, this.Height));
-            Pen DashPen = new Pen(Brushes.Black, 2);
-            borderGraphics.DrawRectangle(DashPen, tempRect1);
+            Pen borderPen = new Pen(Brushes.Black, 2);
+            borderGraphics.DrawRectangle(borderPen, tempRect1);
 
-            DashPen.Dispose();
+            borderPen.Dispose();
 
         }
 

@@ -190,7 +190,7 @@ namespace My_Daily_Planner_v6
                     definition_CourseDetails_v1.category tempCategory = new definition_CourseDetails_v1.category();
                     tempCategory.CatName = categoryItem.Text;
                     tempCategory.Weight = categoryItem.SubItems[1].Text;
-                    newCourseDetails.courseDetailsAssignmentsList.Add(tempCategory);
+                    newCourseDetails.courseDetailsCategoryList.Add(tempCategory);
                 }
                 foreach (ListViewItem gradeItem in gradingListView.Items)
                 {

@@ -77,11 +77,11 @@ namespace My_Daily_Planner_v6
                 string loadLine;
                 // The subject file is read one subject per line from the program folder. This is
                 // the same path saveSubjectsButton_Click writes to.
-                using (StreamReader tasksData =
+                using (StreamReader subjectsReader =
                     new StreamReader(Properties.Settings.Default.ProgramInfo_FolderPath +
                     @"\My Daily Planner Data - SubjectsList.txt"))
                 {
-                    while ((loadLine = tasksData.ReadLine()) != null)
+                    while ((loadLine = subjectsReader.ReadLine()) != null)
                     {
                         this.SubjectListBox.Items.Add(loadLine);
                     }
@@ -129,10 +129,10 @@ namespace My_Daily_Planner_v6
 
         private void clearAllButton_Click(object sender, EventArgs e)
         {
-            msgDiagForm msgClearCourseDiag = new msgDiagForm("Clear all listed Task Subjects?",
+            msgDiagForm msgClearSubjectsDiag = new msgDiagForm("Clear all listed Task Subjects?",
                 "Are you sure?", msgButtons.YesNo, msgIcon.Exclamation);
-            DialogResult dr = msgClearCourseDiag.ShowDialog();
-            msgClearCourseDiag.Dispose();
+            DialogResult dr = msgClearSubjectsDiag.ShowDialog();
+            msgClearSubjectsDiag.Dispose();
 
             if (dr == DialogResult.Yes)
             {

@@ -427,7 +427,7 @@ namespace My_Daily_Planner_v6
             this.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Name = "options_UserIntSubpanel";
             this.Size = new System.Drawing.Size(624, 286);
-            this.Load += new System.EventHandler(this.options_UISubpanel_Load);
+            this.Load += new System.EventHandler(this.options_UserIntSubpanel_Load);
             this.displayGroupBox.ResumeLayout(false);
             this.displayGroupBox.PerformLayout();
             this.themesColorPanel.ResumeLayout(false);

@@ -92,7 +92,7 @@ namespace My_Daily_Planner_v6
 
         #region Most Recent Control Changes
 
-        private void options_UISubpanel_Load(object sender, EventArgs e)
+        private void options_UserIntSubpanel_Load(object sender, EventArgs e)
         {
             userNameTextBox.Text = Properties.Settings.Default.ProgramInfo_UserName;
             // Setting Checked here fires the CheckedChanged handlers whenever the stored value

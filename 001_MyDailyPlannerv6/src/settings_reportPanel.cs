@@ -94,10 +94,10 @@ namespace My_Daily_Planner_v6
                 }
                 else
                 {
-                    msgDiagForm msgTaskErrorDiag = new msgDiagForm("Current Meetings not displayed in report.", "Display Error - Meetings",
+                    msgDiagForm msgMeetingErrorDiag = new msgDiagForm("Current Meetings not displayed in report.", "Display Error - Meetings",
                         msgButtons.OK, msgIcon.Error);
-                    msgTaskErrorDiag.ShowDialog();
-                    msgTaskErrorDiag.Dispose();
+                    msgMeetingErrorDiag.ShowDialog();
+                    msgMeetingErrorDiag.Dispose();
                 }
             }
             #endregion

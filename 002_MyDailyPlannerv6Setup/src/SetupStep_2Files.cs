@@ -35,7 +35,7 @@ namespace My_Daily_Planner_v6_Setup
 
         //Events
         public EventHandler SetupStep_FilesComplete;
-        public EventHandler SetupSetup_FilesBack;
+        public EventHandler SetupStep_FilesBack;
 
         public SetupStep_2Files()
         {
@@ -46,7 +46,7 @@ namespace My_Daily_Planner_v6_Setup
         /// Sets the prompt and which controls show for userStatusStr; an unlisted status leaves the
         /// designer's text and visibility as they were.
         /// </summary>
-        public void SetupSetup_FileLoad()
+        public void SetupStep_FileLoad()
         {
             switch (userStatusStr)
             {
@@ -154,7 +154,7 @@ namespace My_Daily_Planner_v6_Setup
                 return;
             }
 
-            // The status strings matched here must equal the ones in SetupSetup_FileLoad exactly;
+            // The status strings matched here must equal the ones in SetupStep_FileLoad exactly;
             // any other value leaves dataFilesStatusStr unchanged and the Continue button in
             // whatever state it had.
             switch (userStatusStr)
@@ -296,9 +296,9 @@ namespace My_Daily_Planner_v6_Setup
         /// </summary>
         private void SetupStepFilesBackClick()
         {
-            if (SetupSetup_FilesBack != null)
+            if (SetupStep_FilesBack != null)
             {
-                SetupSetup_FilesBack(this, EventArgs.Empty);
+                SetupStep_FilesBack(this, EventArgs.Empty);
             }
         }
     }

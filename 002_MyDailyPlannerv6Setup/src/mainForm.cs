@@ -54,7 +54,7 @@ namespace My_Daily_Planner_v6_Setup
                 // values.
                 StepFilesComp.userStatusStr = userStatusString;
                 StepFilesComp.userNameStr = userNameString;
-                StepFilesComp.SetupSetup_FileLoad();
+                StepFilesComp.SetupStep_FileLoad();
             };
 
             StepFilesComp.SetupStep_FilesComplete += delegate(object sender, EventArgs e)
@@ -82,7 +82,7 @@ namespace My_Daily_Planner_v6_Setup
                 StepUserSettingsComp.SetupStep_UserSettingsLoad();
             };
 
-            StepFilesComp.SetupSetup_FilesBack += delegate(object sender, EventArgs e)
+            StepFilesComp.SetupStep_FilesBack += delegate(object sender, EventArgs e)
             {
                 mainFLPanel.Controls.Clear();
                 mainFLPanel.Controls.Add(Step1Comp);
