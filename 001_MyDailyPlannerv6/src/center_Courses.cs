@@ -727,11 +727,8 @@ namespace My_Daily_Planner_v6 {
                 case "List":
                     // courseList holds an entry for each combo item in the same order, so the index
                     // tells apart courses that share a title.
-                    var match1 = courseSelectComboBox.SelectedIndex;
-                    string[] selectedCourseEntry = courseList[match1];
-                    string courseName1 = selectedCourseEntry[0];
-                    string courseFile = selectedCourseEntry[1];
-                    selectedCourse = courseFile;
+                    string[] selectedCourseEntry = courseList[courseSelectComboBox.SelectedIndex];
+                    selectedCourse = selectedCourseEntry[1];
                     break;
                 case "Archive":
                     OpenFileDialog OFD1 = new OpenFileDialog();
@@ -801,9 +798,6 @@ namespace My_Daily_Planner_v6 {
         }
 
         private void SaveCourseData() {
-            // An archived course shows a blank selection, so the file comes from the load.
-            string courseFile = currentCourseFileStr;
-
             currentCourseDetails.courseAssignmentsList.Clear();
             foreach (displayItemUI_CourseAssignment_v1 tempAssignment1 in courseAssignmentListFLPanel.Controls) {
                 definition_CourseDetails_v1.assignment tempAssignment2 = new definition_CourseDetails_v1.assignment();
@@ -816,7 +810,8 @@ namespace My_Daily_Planner_v6 {
                 currentCourseDetails.courseAssignmentsList.Add(tempAssignment2);
             }
 
-            bool saveSuccess = FileEditor_CoursesCenter.SaveFile(courseFile, currentCourseDetails);
+            // An archived course shows a blank selection, so the file comes from the load.
+            bool saveSuccess = FileEditor_CoursesCenter.SaveFile(currentCourseFileStr, currentCourseDetails);
             if (saveSuccess) saveAssignmentsButton.Enabled = false;
         }
 

@@ -759,9 +759,7 @@ namespace My_Daily_Planner_v6
             int gradeStrWidthInt = 90;
             int gradeStrLocationXInt = displayWidthInt - 7 - 20 - 8 - gradeStrWidthInt;
 
-            int gradeXInt = gradeStrLocationXInt;
-            Point gradePt = new Point(gradeXInt, titleLabelYInt);
-            Rectangle gradeRect = new Rectangle(gradePt, new Size(gradeStrWidthInt, FontHeight));
+            Point gradePt = new Point(gradeStrLocationXInt, titleLabelYInt);
             // Text boxes are Height - 6 tall, so when the row is doubled, wrapped text can spill
             // into the editor row behind the controls.
             RectangleF gradeRctF = new RectangleF(gradePt, new SizeF(gradeStrWidthInt, Height - 6));
@@ -770,36 +768,28 @@ namespace My_Daily_Planner_v6
             int dueDateStrWidthInt = 94;
             int dueDateStrLocationXInt = gradeStrLocationXInt - dueDateStrWidthInt;
 
-            int dueDateXInt = dueDateStrLocationXInt;
-            Point dueDatePt = new Point(dueDateXInt, titleLabelYInt);
-            Rectangle dueDateRect = new Rectangle(dueDatePt, new Size(dueDateStrWidthInt, FontHeight));
+            Point dueDatePt = new Point(dueDateStrLocationXInt, titleLabelYInt);
             RectangleF dueDateRctF = new RectangleF(dueDatePt, new SizeF(dueDateStrWidthInt, Height - 6));
 
             // Status strings
             int statusStrWidthInt = 94;
             int statusStrLocationXInt = dueDateStrLocationXInt - statusStrWidthInt;
 
-            int statusXInt = statusStrLocationXInt;
-            Point statusPt = new Point(statusXInt, titleLabelYInt);
-            Rectangle statusRect = new Rectangle(statusPt, new Size(statusStrWidthInt, FontHeight));
+            Point statusPt = new Point(statusStrLocationXInt, titleLabelYInt);
             RectangleF statusRctF = new RectangleF(statusPt, new SizeF(statusStrWidthInt, Height - 6));
 
-            // Course & tag strings (combined)
+            // Category strings
             int catStrWidthInt = 94;
             int catStrLocationXInt = statusStrLocationXInt - catStrWidthInt;
 
-            int courseXInt = catStrLocationXInt;
-            Point catPt = new Point(courseXInt, titleLabelYInt);
-            Rectangle catRect = new Rectangle(catPt, new Size(catStrWidthInt, FontHeight));
+            Point catPt = new Point(catStrLocationXInt, titleLabelYInt);
             RectangleF catRctF = new RectangleF(catPt, new SizeF(catStrWidthInt, Height - 6));
 
             // Title strings
             int titleStrLocationXInt = 3;
             int titleStrWidthInt = catStrLocationXInt - titleStrLocationXInt;
 
-            int titleXInt = titleStrLocationXInt;
-            Point titlePt = new Point(titleXInt, titleLabelYInt);
-            Rectangle titleRect = new Rectangle(titlePt, new Size(titleStrWidthInt, FontHeight));
+            Point titlePt = new Point(titleStrLocationXInt, titleLabelYInt);
             RectangleF titleRctF = new RectangleF(titlePt, new SizeF(titleStrWidthInt, Height - 6));
 
             // Use the above declarations to display the control's information in the order desired

@@ -592,21 +592,21 @@ namespace My_Daily_Planner_v6
       // use the same menu.
       ToolStripMenuItem tsmi = (sender) as ToolStripMenuItem;
       ContextMenuStrip cms = tsmi.Owner as ContextMenuStrip;
-      Control ctrl = cms.SourceControl as Control;
+      Control ctrl = cms.SourceControl;
       (ctrl as TextBox).Cut();
       }
     private void copyToolStripMenuItem_Click(object sender, EventArgs e)
       {
       ToolStripMenuItem tsmi = (sender) as ToolStripMenuItem;
       ContextMenuStrip cms = tsmi.Owner as ContextMenuStrip;
-      Control ctrl = cms.SourceControl as Control;
+      Control ctrl = cms.SourceControl;
       (ctrl as TextBox).Copy();
       }
     private void pasteToolStripMenuItem_Click(object sender, EventArgs e)
       {
       ToolStripMenuItem tsmi = (sender) as ToolStripMenuItem;
       ContextMenuStrip cms = tsmi.Owner as ContextMenuStrip;
-      Control ctrl = cms.SourceControl as Control;
+      Control ctrl = cms.SourceControl;
       (ctrl as TextBox).Paste();
       }
     #endregion

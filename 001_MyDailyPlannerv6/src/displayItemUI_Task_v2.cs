@@ -149,7 +149,7 @@ namespace My_Daily_Planner_v6
         {
             ToolStripMenuItem itemClipSender = (ToolStripMenuItem)sender;
             ContextMenuStrip ownerContextMenuStrip = (ContextMenuStrip)itemClipSender.Owner;
-            Control sourceControl = (Control)ownerContextMenuStrip.SourceControl;
+            Control sourceControl = ownerContextMenuStrip.SourceControl;
 
 
             if ( sourceControl is TextBox )
@@ -174,7 +174,7 @@ namespace My_Daily_Planner_v6
         {
             ToolStripMenuItem itemClipSender = (ToolStripMenuItem)sender;
             ContextMenuStrip ownerContextMenuStrip = (ContextMenuStrip)itemClipSender.Owner;
-            Control sourceControl = (Control)ownerContextMenuStrip.SourceControl;
+            Control sourceControl = ownerContextMenuStrip.SourceControl;
 
             if (sourceControl is TextBox)
             {
@@ -195,7 +195,7 @@ namespace My_Daily_Planner_v6
         {
             ToolStripMenuItem itemClipSender = (ToolStripMenuItem)sender;
             ContextMenuStrip ownerContextMenuStrip = (ContextMenuStrip)itemClipSender.Owner;
-            Control sourceControl = (Control)ownerContextMenuStrip.SourceControl;
+            Control sourceControl = ownerContextMenuStrip.SourceControl;
 
             if (sourceControl is TextBox)
             {
@@ -207,8 +207,7 @@ namespace My_Daily_Planner_v6
                 {
                     // Clipboard text is appended to the end of the combo text, not inserted at a
                     // caret. The exception is caught when the clipboard is unavailable.
-                    string text1 = sourceControl.Text;
-                    sourceControl.Text = text1 + Clipboard.GetText();
+                    sourceControl.Text = sourceControl.Text + Clipboard.GetText();
                 }
                 catch { }
             }
@@ -223,9 +222,7 @@ namespace My_Daily_Planner_v6
         private void ImportanceColoring(Importance selectedImportance)
         {
 
-            Importance selectedImportanceEnum = selectedImportance;
-
-            switch (selectedImportanceEnum)
+            switch (selectedImportance)
             {
                 case Importance.Blank:
                     this.importanceColor = SystemColors.Control;

@@ -232,10 +232,6 @@ namespace My_Daily_Planner_v6
             // Variable for file path
             string filePath;
 
-            // Variables for data file avail report
-            decimal totalDataFilesAvailableInt = 0;
-            decimal totalDataFilesMissingInt = 0;
-
 
             // Tasks Main data file _________________________________________
             // Get path
@@ -246,16 +242,10 @@ namespace My_Daily_Planner_v6
             {
                 // AddErrorListViewItem("File Type", StateImageIndexInt, "File Status", Color, "File Path")
                 AddErrorListViewItem("Tasks", 0, "Available", Color.Green, filePath);
-
-                // Increment variable
-                totalDataFilesAvailableInt++;
             } // END IF
             else
             {
                 AddErrorListViewItem("Tasks", 0, "Unavailable", Color.Red, filePath);
-
-                // Increment variable
-                totalDataFilesMissingInt++;
             } // END IF
 
 
@@ -269,16 +259,10 @@ namespace My_Daily_Planner_v6
             {
                 // AddErrorListViewItem("File Type", StateImageIndexInt, "File Status", Color, "File Path")
                 AddErrorListViewItem("Subjects List", 0, "Available", Color.Green, filePath);
-
-                // Increment variable
-                totalDataFilesAvailableInt++;
             } // END IF
             else
             {
                 AddErrorListViewItem("Subjects List", 0, "Unavailable", Color.Red, filePath);
-
-                // Increment variable
-                totalDataFilesMissingInt++;
             } // END IF
 
 
@@ -291,16 +275,10 @@ namespace My_Daily_Planner_v6
             {
                 // AddErrorListViewItem("File Type", StateImageIndexInt, "File Status", Color, "File Path")
                 AddErrorListViewItem("Meetings", 2, "Available", Color.Green, filePath);
-
-                // Increment variable
-                totalDataFilesAvailableInt++;
             } // END IF
             else
             {
                 AddErrorListViewItem("Meetings", 2, "Unavailable", Color.Red, filePath);
-
-                // Increment variable
-                totalDataFilesMissingInt++;
             } // END IF
 
 
@@ -327,16 +305,10 @@ namespace My_Daily_Planner_v6
                     {
                         // AddErrorListViewItem("File Type", StateImageIndexInt, "File Status", Color, "File Path")
                         AddErrorListViewItem("Note Section", 1, "Available", Color.Green, filePath);
-
-                        // Increment variable
-                        totalDataFilesAvailableInt++;
                     } // END IF
                     else
                     {
                         AddErrorListViewItem("Note Section", 1, "Unavailable", Color.Red, filePath);
-
-                        // Increment variable
-                        totalDataFilesMissingInt++;
                     } // END IF
                 }
             }
@@ -368,16 +340,10 @@ namespace My_Daily_Planner_v6
                     {
                         // AddErrorListViewItem("File Type", StateImageIndexInt, "File Status", Color, "File Path")
                         AddErrorListViewItem("Course", 3, "Available", Color.Green, filePath);
-
-                        // Increment variable
-                        totalDataFilesAvailableInt++;
                     } // END IF
                     else
                     {
                         AddErrorListViewItem("Course", 3, "Unavailable", Color.Red, filePath);
-
-                        // Increment variable
-                        totalDataFilesMissingInt++;
                     } // END IF
                 }
             }

@@ -167,15 +167,9 @@ namespace My_Daily_Planner_v6_Setup
                     break;
 
                 case "Returning-Previous-5.5":
-                    // Only the tasks, meetings and subjects files decide the outcome; the notes
-                    // file checks in this and the next case do not affect any branch.
                     bool tasksXmlExists_v5 = File.Exists(fileLocationPathStr + @"\My Daily Planner Tasks Data.txt");
                     bool meetingsXmlExists_v5 = File.Exists(fileLocationPathStr + @"\My Daily Planner Meetings Data.txt");
                     bool subjectsXmlExists_v5 = File.Exists(fileLocationPathStr + @"\My Daily Planner Subjects Data.txt");
-                    bool note1rtfExists_v55 = File.Exists(fileLocationPathStr + @"\My Daily Planner Notes 1 Data.rtf");
-                    bool note2rtfExists_v55 = File.Exists(fileLocationPathStr + @"\My Daily Planner Notes 2 Data.rtf");
-                    bool note3rtfExists_v55 = File.Exists(fileLocationPathStr + @"\My Daily Planner Notes 3 Data.rtf");
-                    bool note4rtfExists_v55 = File.Exists(fileLocationPathStr + @"\My Daily Planner Notes 4 Data.rtf");
 
                     // With all three files present, the choice comes from the upgrade radio buttons
                     // in the panel, whose handlers set the status and make Continue usable. A
@@ -203,10 +197,6 @@ namespace My_Daily_Planner_v6_Setup
                     bool tasksXmlExists_v6_0 = File.Exists(fileLocationPathStr + @"\My Daily Planner Data - Tasks.xml");
                     bool meetingsXmlExists_v6_0 = File.Exists(fileLocationPathStr + @"\My Daily Planner Data - Meetings.xml");
                     bool subjectsXmlExists_v6_0 = File.Exists(fileLocationPathStr + @"\My Daily Planner Data - SubjectsList.txt");
-                    bool note1rtfExists_v60 = File.Exists(fileLocationPathStr + @"\My Daily Planner Notes 1 Data.rtf");
-                    bool note2rtfExists_v60 = File.Exists(fileLocationPathStr + @"\My Daily Planner Notes 2 Data.rtf");
-                    bool note3rtfExists_v60 = File.Exists(fileLocationPathStr + @"\My Daily Planner Notes 3 Data.rtf");
-                    bool note4rtfExists_v60 = File.Exists(fileLocationPathStr + @"\My Daily Planner Notes 4 Data.rtf");
 
                     // The files found at this path have the same names as in the
                     // "Returning-Current" case, so the same folder yields "Maintain Current
