@@ -774,7 +774,7 @@ namespace My_Daily_Planner_v6 {
                     newAssignment.assignmentCategories = categoryList.ToArray();
 
                     int tempWidth = courseAssignmentListFLPanel.Width - SystemInformation.VerticalScrollBarWidth - 6;
-                    newAssignment.Size = new Size(tempWidth, 26);
+                    newAssignment.Size = new Size(tempWidth, Controller.itemSingleHeightInt);
                     newAssignment.DataModified += new EventHandler(AssignmentModifiedUpdate);
                     courseAssignmentListFLPanel.Controls.Add(newAssignment);
                 }
@@ -851,7 +851,7 @@ namespace My_Daily_Planner_v6 {
             double[] tempGradeVals = { gotPoints, totalPoints };
             newAssignment.assignmentGradeVals = tempGradeVals;
 
-            newAssignment.Size = new Size(tempWidth, 26);
+            newAssignment.Size = new Size(tempWidth, Controller.itemSingleHeightInt);
             courseAssignmentListFLPanel.Controls.Add(newAssignment);
             newAssignment.DataModified += new EventHandler(AssignmentModifiedUpdate);
 

@@ -33,7 +33,7 @@ namespace My_Daily_Planner_v6
         /// Height of a collapsed row. While editing, the row is twice this (52) so the editors fit
         /// on a second line at y 27.
         /// </summary>
-        private int singleLevelHeightInt = 26;
+        private int singleLevelHeightInt = Controller.itemSingleHeightInt;
 
         public string taskDescription { get; set; }
         public string taskDueDate { get; set; }
