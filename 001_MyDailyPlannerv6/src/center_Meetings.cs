@@ -226,7 +226,7 @@ namespace My_Daily_Planner_v6
             // Adding the control fires MeetingsFLPanel_ControlAdded, which enables Save.
             MeetingsFLPanel.Controls.Add(newMeeting);
             // The width is set after the control is added, matching the 18-pixel scroll-bar
-            // allowance in UpdateMeetingBisplayListSize. For example, on a 744-pixel panel each
+            // allowance in UpdateMeetingDisplayListSize. For example, on a 744-pixel panel each
             // item is 726 pixels wide.
             newMeeting.Width = MeetingsFLPanel.Width - 18;
 
@@ -250,8 +250,8 @@ namespace My_Daily_Planner_v6
         }
 
         /// <summary>
-        /// Clear() on the panel raises this event too, so a reload enables Save until the load
-        /// finishes.
+        /// Emptying the panel on a reload raises this event too, so a reload enables Save until the
+        /// load finishes.
         /// </summary>
         private void MeetingsFLPanel_ControlRemoved(object sender, ControlEventArgs e)
         {

@@ -49,7 +49,7 @@ namespace My_Daily_Planner_v6
         /// distance itself. So 30 means a move of about 5.5 pixels, for example 4 across and 4 down
         /// (16 + 16 = 32) starts a drag.
         /// </summary>
-        private int dragRadiusInt = 30; // Default mouse move distance in pixels for dragging.
+        private int dragRadiusInt = 30;
         /// <summary>
         /// Collapsed rows are this height. While editing, the row is twice this height and the
         /// editor controls sit at this value + 1.

@@ -560,7 +560,7 @@ namespace My_Daily_Planner_v6
         int y = _mY - e.Y;
 
         // The squared distance is compared with _DDradius unrooted, so with 40 a move of about 6.3
-        // pixels starts a drag (6*6+2*2 = 40 does not, 7*0 = 49 does).
+        // pixels starts a drag (6*6+2*2 = 40 does not, 7*7 = 49 does).
         if ((x * x) + (y * y) > _DDradius)
           {
           // DoDragDrop blocks until the drop ends. _isDragging is set afterwards, so no second

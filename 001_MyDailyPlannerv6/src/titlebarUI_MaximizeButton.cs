@@ -30,7 +30,7 @@ namespace My_Daily_Planner_v6
         /// and then only when the flag is true.
         /// </summary>
         public bool maximizeEnabled
-        { // Determines if form is in maximized or normalized UI state
+        { // Determines whether Maximize is enabled
             get { return maxEnabledBool; }
             set { maxEnabledBool = value; }
         }
