@@ -4,8 +4,8 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 case "${1:-}" in
-  planner) project=001_MyDailyPlannerv6/MyDailyPlannerv6.csproj; exe="001_MyDailyPlannerv6/bin/My Daily Planner.exe" ;;
-  setup) project=002_MyDailyPlannerv6Setup/MyDailyPlannerv6Setup.csproj; exe="002_MyDailyPlannerv6Setup/bin/My Daily Planner Setup.exe" ;;
+  planner) project=My_Daily_Planner_v6/MyDailyPlannerv6.csproj; exe="My_Daily_Planner_v6/bin/My Daily Planner.exe" ;;
+  setup) project=My_Daily_Planner_v6_Setup/MyDailyPlannerv6Setup.csproj; exe="My_Daily_Planner_v6_Setup/bin/My Daily Planner Setup.exe" ;;
   *) echo "usage: ./start.sh planner|setup" >&2; exit 2 ;;
 esac
 dotnet build "$project" -c Release -nologo -v q
