@@ -74,15 +74,15 @@ namespace My_Daily_Planner_v6
                 // skipped and only Meeting entries become controls.
                 XmlNodeList search = newXML.SelectNodes(".//Meeting");
 
-                foreach (XmlNode values in search)
+                foreach (XmlNode meetingNode in search)
                 {
                     // If a Meeting lacks any of these four children, SelectSingleNode returns null
                     // and InnerText throws. The catch below then stops the load, and meetings
                     // added before that point stay on the panel.
-                    string description = values.SelectSingleNode(".//Description").InnerText;
-                    string date = values.SelectSingleNode(".//Date").InnerText;
-                    string startTime = values.SelectSingleNode(".//StartTime").InnerText;
-                    string endTime = values.SelectSingleNode(".//EndTime").InnerText;
+                    string description = meetingNode.SelectSingleNode(".//Description").InnerText;
+                    string date = meetingNode.SelectSingleNode(".//Date").InnerText;
+                    string startTime = meetingNode.SelectSingleNode(".//StartTime").InnerText;
+                    string endTime = meetingNode.SelectSingleNode(".//EndTime").InnerText;
 
                     //**********************************
                     //Create the controls to add to the panel
@@ -117,9 +117,9 @@ namespace My_Daily_Planner_v6
             passList.Clear();
             // The cast assumes every child of the panel is a displayItemUI_Meeting_v1, and any
             // other control type would throw here.
-            foreach (displayItemUI_Meeting_v1 meetFLP in MeetingsFLPanel.Controls)
+            foreach (displayItemUI_Meeting_v1 meetControl in MeetingsFLPanel.Controls)
             {
-                passList.Add(new definition_Meeting_v1(meetFLP.meetingDesc, meetFLP.meetingDate, meetFLP.meetingStartTime, meetFLP.meetingEndTime));
+                passList.Add(new definition_Meeting_v1(meetControl.meetingDesc, meetControl.meetingDate, meetControl.meetingStartTime, meetControl.meetingEndTime));
             }
             
             return passList;
@@ -341,13 +341,13 @@ namespace My_Daily_Planner_v6
         {
             for (int i = 0; i < MeetingsFLPanel.Controls.Count; i++)
             {
-                displayItemUI_Meeting_v1 allControls = (displayItemUI_Meeting_v1)MeetingsFLPanel.Controls[i];
-                if (allControls != null)
+                displayItemUI_Meeting_v1 meetControl = (displayItemUI_Meeting_v1)MeetingsFLPanel.Controls[i];
+                if (meetControl != null)
                 {
-                    if (allControls.meetingCompl)
+                    if (meetControl.meetingCompl)
                     {
-                        MeetingsFLPanel.Controls.Remove(allControls);
-                        allControls.Dispose();
+                        MeetingsFLPanel.Controls.Remove(meetControl);
+                        meetControl.Dispose();
                         // Removing the control moves the next one down into index i, and stepping
                         // i back keeps that control from being skipped.
                         i--;

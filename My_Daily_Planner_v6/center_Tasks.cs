@@ -86,14 +86,14 @@ namespace My_Daily_Planner_v6
 
                 XmlNodeList search = newXML.SelectNodes(".//Task");
 
-                foreach (XmlNode values in search)
+                foreach (XmlNode taskNode in search)
                 {
                     // A Task lacking any of these four children throws here, and the tasks added
                     // before it stay on the panel.
-                    string description = values.SelectSingleNode(".//Description").InnerText;
-                    string dueDate = values.SelectSingleNode(".//DueDate").InnerText;
-                    string subject = values.SelectSingleNode(".//Subject").InnerText;
-                    string importance = values.SelectSingleNode(".//Importance").InnerText;
+                    string description = taskNode.SelectSingleNode(".//Description").InnerText;
+                    string dueDate = taskNode.SelectSingleNode(".//DueDate").InnerText;
+                    string subject = taskNode.SelectSingleNode(".//Subject").InnerText;
+                    string importance = taskNode.SelectSingleNode(".//Importance").InnerText;
 
                     AddTaskItem(description, dueDate, subject, importance);
                 }
@@ -142,9 +142,9 @@ namespace My_Daily_Planner_v6
         public List<definition_Task_v1> ListTasksCenter()
         {
             List<definition_Task_v1> passList = new List<definition_Task_v1>();
-            foreach (displayItemUI_Task_v2 taskFLP in TasksFLPanel.Controls)
+            foreach (displayItemUI_Task_v2 taskControl in TasksFLPanel.Controls)
             {
-                passList.Add(new definition_Task_v1(taskFLP.taskDescription, taskFLP.taskDueDate, taskFLP.taskSubject, taskFLP.taskImportance));
+                passList.Add(new definition_Task_v1(taskControl.taskDescription, taskControl.taskDueDate, taskControl.taskSubject, taskControl.taskImportance));
             }
             
             return passList;
@@ -329,10 +329,10 @@ namespace My_Daily_Planner_v6
         {
             for (int i = 0; i < TasksFLPanel.Controls.Count; i++)
             {
-                displayItemUI_Task_v2 allControls = (displayItemUI_Task_v2)TasksFLPanel.Controls[i];
-                if (allControls.taskComplete)
+                displayItemUI_Task_v2 taskControl = (displayItemUI_Task_v2)TasksFLPanel.Controls[i];
+                if (taskControl.taskComplete)
                 {
-                    TasksFLPanel.Controls.Remove(allControls);
+                    TasksFLPanel.Controls.Remove(taskControl);
                     // Removing the control moves the next one down into index i, and stepping
                     // i back keeps that control from being skipped.
                     i--;
